@@ -1,0 +1,10 @@
+namespace BoogieWoogie
+{
+    /// <summary>
+    /// Holds no fields or methods.
+    /// </summary>
+    public class DeleteMe
+    {
+
+    }
+}

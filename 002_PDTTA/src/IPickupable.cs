@@ -1,0 +1,11 @@
+using DG.Tweening;
+using Sirenix.Serialization;
+using UnityEngine;
+
+
+/// <summary>
+/// Implemented by anything the player can pick up.
+/// </summary>
+internal interface IPickupable {
+    void Pickup();
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace PDTTA
+{
+    [CreateAssetMenu(menuName = "DALRINIX/Suprematism/MemoryMalevichGameData", fileName = "MemoryMalevichGameData")]
+    internal class MemoryMalevichGameData : SubGameData
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Suprematism;
+using UnityEngine;
+
+namespace PDTTA
+{
+    internal abstract class MemoryMalevichLevelGenerateService : ScriptableObject
+    {
+        public abstract void Generate(MemoryMalevichLevelSetupData data,
+            MemoryMalevichLevelInstanceData instanceData);
+    }
+}

@@ -1,0 +1,9 @@
+using BrilaNex.Core.ScriptableEvents;
+
+/// <summary>
+/// Listener typed to SmoothScroll payloads from SmoothScrollEvent, answered through
+/// UnitySmoothScrollEvent.
+/// </summary>
+public class SmoothScrollEventListener : BaseGameEventListener<SmoothScroll, SmoothScrollEvent, UnitySmoothScrollEvent>
+{
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Suprematism
+{
+    public class MalevichShapeGroup : MonoBehaviour
+    {
+
+    }
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+/// <summary>
+/// Currently holds no behaviour.
+/// </summary>
+public class PinchDetection : MonoBehaviour
+{
+    public PinchDetection()
+    {
+    }
+}
