@@ -10,7 +10,7 @@ namespace WelneRia.Swizzle
     /// f or p slot. The vectors are structs returned by value, so changing a result never affects
     /// the float or any other call.
     /// </summary>
-    public static class SwizzleExtensionFloat
+    public static partial class SwizzleExtensionFloat
     {
         /// <summary>
         /// Float value to swizzle of 2 places

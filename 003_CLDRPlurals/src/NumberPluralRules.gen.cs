@@ -376,10 +376,10 @@ namespace CLDRPlurals
         static PluralCase GetOrdinalPluralCase_Rule22(double number)
         {
             double absoluteValue = AbsoluteValue(number);
-            // The 7 to 9 range compares doubles, so 7.5 also gives One here.
+            // The 7 to 9 range matches whole numbers only, so 7.5 gives Other.
             if (((absoluteValue) == 1) ||
                 ((absoluteValue) == 5) ||
-                (((absoluteValue) >= 7) && ((absoluteValue) <= 9)))
+                (((absoluteValue % 1) == 0) && ((absoluteValue) >= 7) && ((absoluteValue) <= 9)))
             {
                 return PluralCase.One;
             }
@@ -503,9 +503,8 @@ namespace CLDRPlurals
         static PluralCase GetCardinalPluralCase_Rule7(double number)
         {
             double absoluteValue = AbsoluteValue(number);
-            // The comparison is on doubles, so every value from 0 through 1 gives One, including
-            // 0.5.
-            if (((absoluteValue) >= 0) &&
+            // The range matches whole numbers only: 0 and 1 give One, 0.5 gives Other.
+            if (((absoluteValue % 1) == 0) && ((absoluteValue) >= 0) &&
                 ((absoluteValue) <= 1))
             {
                 return PluralCase.One;
@@ -515,11 +514,11 @@ namespace CLDRPlurals
         static PluralCase GetCardinalPluralCase_Rule8(double number)
         {
             double absoluteValue = AbsoluteValue(number);
-            // 11 through 99 also give One, but 10 and 100 give Other.
-            if ((((absoluteValue) >= 0) &&
+            // 11 through 99 also give One, but 10 and 100 give Other; fractions give Other.
+            if (((absoluteValue % 1) == 0) && ((((absoluteValue) >= 0) &&
                  ((absoluteValue) <= 1)) ||
                 (((absoluteValue) >= 11) &&
-                 ((absoluteValue) <= 99)))
+                 ((absoluteValue) <= 99))))
             {
                 return PluralCase.One;
             }
@@ -589,11 +588,10 @@ namespace CLDRPlurals
             int visibleFractionalDigits = VisibleFractionalDigits(number, true);
             int fractionalValue = FractionalValue(number);
             // Most whole numbers give One; only whole numbers ending in 4, 6 or 9 give Other.
-            // Integer parts 2 and 3 give One even when a fraction is shown.
             if ((((visibleFractionalDigits) == 0) &&
-                 ((integerValue) == 1)) ||
-                ((integerValue) == 2) ||
-                ((integerValue) == 3) ||
+                 (((integerValue) == 1) ||
+                  ((integerValue) == 2) ||
+                  ((integerValue) == 3))) ||
                 (((visibleFractionalDigits) == 0) &&
                  ((integerValue % 10) != 4) &&
                  ((integerValue % 10) != 6) &&
@@ -681,13 +679,13 @@ namespace CLDRPlurals
         {
             double absoluteValue = AbsoluteValue(number);
             int integerValue = IntegerValue(number);
-            // Values between 2 and 10, fractional ones included, give Few; 11 gives Other.
+            // Whole numbers from 2 to 10 give Few; 11 and fractions such as 2.5 give Other.
             if ((integerValue) == 0 ||
                 (absoluteValue) == 1)
             {
                 return PluralCase.One;
             }
-            if (((absoluteValue) >= 2) &&
+            if (((absoluteValue % 1) == 0) && ((absoluteValue) >= 2) &&
                 ((absoluteValue) <= 10))
             {
                 return PluralCase.Few;
@@ -747,7 +745,7 @@ namespace CLDRPlurals
         static PluralCase GetCardinalPluralCase_Rule21(double number)
         {
             double absoluteValue = AbsoluteValue(number);
-            // Exact values only, so 21 gives Other. 3 to 10 and 13 to 19 give Few.
+            // Exact values only, so 21 gives Other. Whole numbers 3 to 10 and 13 to 19 give Few.
             if (((absoluteValue) == 1) ||
                 ((absoluteValue) == 11))
             {
@@ -758,8 +756,9 @@ namespace CLDRPlurals
             {
                 return PluralCase.Two;
             }
-            if ((((absoluteValue) >= 3) && ((absoluteValue) <= 10)) ||
-                (((absoluteValue) >= 13) && ((absoluteValue) <= 19)))
+            if (((absoluteValue % 1) == 0) &&
+                ((((absoluteValue) >= 3) && ((absoluteValue) <= 10)) ||
+                 (((absoluteValue) >= 13) && ((absoluteValue) <= 19))))
             {
                 return PluralCase.Few;
             }
@@ -900,13 +899,13 @@ namespace CLDRPlurals
         static PluralCase GetCardinalPluralCase_Rule27(double number)
         {
             double absoluteValue = AbsoluteValue(number);
-            // This rule uses the double directly, so a fraction such as 2.5 fails every modulo
-            // test and gives Other.
+            // This rule uses the double directly; its ranges match whole numbers only, so a
+            // fraction such as 2.5 fails every test and gives Other.
             if ((((absoluteValue % 10) == 1) && ((absoluteValue % 100) != 11)))
             {
                 return PluralCase.One;
             }
-            if ((((absoluteValue % 10) >= 2) && ((absoluteValue % 10) <= 4)))
+            if (((absoluteValue % 1) == 0) && (((absoluteValue % 10) >= 2) && ((absoluteValue % 10) <= 4)))
             {
                 if ((((absoluteValue % 100) < 12) || ((absoluteValue % 100) > 14)))
                 {
@@ -915,9 +914,10 @@ namespace CLDRPlurals
             }
             // 11 to 14 were already excluded from One and Few, so they reach this test and give
             // Many.
-            if (((absoluteValue % 10) == 0) ||
-                (((absoluteValue % 10) >= 5) && ((absoluteValue % 10) <= 9)) ||
-                (((absoluteValue % 100) >= 11) && ((absoluteValue % 100) <= 14)))
+            if (((absoluteValue % 1) == 0) &&
+                (((absoluteValue % 10) == 0) ||
+                 (((absoluteValue % 10) >= 5) && ((absoluteValue % 10) <= 9)) ||
+                 (((absoluteValue % 100) >= 11) && ((absoluteValue % 100) <= 14))))
             {
                 return PluralCase.Many;
             }
@@ -936,7 +936,7 @@ namespace CLDRPlurals
                     return PluralCase.One;
                 }
             }
-            if ((((absoluteValue % 10) >= 2) && ((absoluteValue % 10) <= 9)))
+            if (((absoluteValue % 1) == 0) && (((absoluteValue % 10) >= 2) && ((absoluteValue % 10) <= 9)))
             {
                 if ((((absoluteValue % 100) < 11) || ((absoluteValue % 100) > 19)))
                 {
@@ -959,11 +959,11 @@ namespace CLDRPlurals
             // Zero gives Few here, not Other. Last two digits from 11 to 19 give Many, so 111
             // gives Many.
             if (((absoluteValue) == 0) ||
-                (((absoluteValue % 100) >= 2) && ((absoluteValue % 100) <= 10)))
+                (((absoluteValue % 1) == 0) && ((absoluteValue % 100) >= 2) && ((absoluteValue % 100) <= 10)))
             {
                 return PluralCase.Few;
             }
-            if (((absoluteValue % 100) >= 11) && ((absoluteValue % 100) <= 19))
+            if (((absoluteValue % 1) == 0) && ((absoluteValue % 100) >= 11) && ((absoluteValue % 100) <= 19))
             {
                 return PluralCase.Many;
             }
@@ -1016,10 +1016,10 @@ namespace CLDRPlurals
             {
                 return PluralCase.Two;
             }
-            // && binds tighter than ||, so endings 3 and 4 give Few without the range exclusions;
-            // only the 9 ending is checked against the 10s, 70s and 90s.
-            if ((((absoluteValue % 10) >= 3) && ((absoluteValue % 10) <= 4)) ||
-                ((absoluteValue % 10) == 9) &&
+            // Whole numbers ending in 3, 4 or 9 give Few, except in the 10s, 70s and 90s.
+            if (((absoluteValue % 1) == 0) &&
+                ((((absoluteValue % 10) >= 3) && ((absoluteValue % 10) <= 4)) ||
+                 ((absoluteValue % 10) == 9)) &&
                 (((absoluteValue % 100) < 10) || ((absoluteValue % 100) > 19)) &&
                 (((absoluteValue % 100) < 70) || ((absoluteValue % 100) > 79)) &&
                 (((absoluteValue % 100) < 90) || ((absoluteValue % 100) > 99)))
@@ -1045,11 +1045,11 @@ namespace CLDRPlurals
             {
                 return PluralCase.Two;
             }
-            if ((((absoluteValue) >= 3) && ((absoluteValue) <= 6)))
+            if (((absoluteValue % 1) == 0) && (((absoluteValue) >= 3) && ((absoluteValue) <= 6)))
             {
                 return PluralCase.Few;
             }
-            if ((((absoluteValue) >= 7) && ((absoluteValue) <= 10)))
+            if (((absoluteValue % 1) == 0) && (((absoluteValue) >= 7) && ((absoluteValue) <= 10)))
             {
                 return PluralCase.Many;
             }
@@ -1070,14 +1070,13 @@ namespace CLDRPlurals
             {
                 return PluralCase.Two;
             }
-            // The visible-digits guard applies only to the 00 case; endings 20, 40, 60 and 80 give
-            // Few even when a fraction is shown.
-            if ((((visibleFractionalDigits) == 0) &&
-                 ((integerValue % 100) == 0)) ||
-                ((integerValue % 100) == 20) ||
-                ((integerValue % 100) == 40) ||
-                ((integerValue % 100) == 60) ||
-                ((integerValue % 100) == 80))
+            // Whole numbers ending in 00, 20, 40, 60 or 80 give Few; a shown fraction gives Many.
+            if (((visibleFractionalDigits) == 0) &&
+                (((integerValue % 100) == 0) ||
+                 ((integerValue % 100) == 20) ||
+                 ((integerValue % 100) == 40) ||
+                 ((integerValue % 100) == 60) ||
+                 ((integerValue % 100) == 80)))
             {
                 return PluralCase.Few;
             }
@@ -1151,13 +1150,13 @@ namespace CLDRPlurals
             {
                 return PluralCase.Two;
             }
-            // Last two digits decide for values above 2: 103 gives Few, 111 gives Many, 100 gives
-            // Other.
-            if (((absoluteValue % 100) >= 3) && ((absoluteValue % 100) <= 10))
+            // Last two digits decide for whole values above 2: 103 gives Few, 111 gives Many, 100
+            // and 3.5 give Other.
+            if (((absoluteValue % 1) == 0) && ((absoluteValue % 100) >= 3) && ((absoluteValue % 100) <= 10))
             {
                 return PluralCase.Few;
             }
-            if (((absoluteValue % 100) >= 11) && ((absoluteValue % 100) <= 99))
+            if (((absoluteValue % 1) == 0) && ((absoluteValue % 100) >= 11) && ((absoluteValue % 100) <= 99))
             {
                 return PluralCase.Many;
             }

@@ -1,0 +1,13 @@
+// Stand-in for Unity's UnityEngine.Color value type: a float colour.
+namespace UnityEngine
+{
+    public struct Color
+    {
+        public float r, g, b, a;
+
+        public Color(float r, float g, float b, float a)
+        {
+            this.r = r; this.g = g; this.b = b; this.a = a;
+        }
+    }
+}

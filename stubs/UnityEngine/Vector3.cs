@@ -1,0 +1,13 @@
+// Stand-in for Unity's UnityEngine.Vector3 value type: three floats.
+namespace UnityEngine
+{
+    public struct Vector3
+    {
+        public float x, y, z;
+
+        public Vector3(float x, float y, float z)
+        {
+            this.x = x; this.y = y; this.z = z;
+        }
+    }
+}
