@@ -635,7 +635,7 @@ public class AiPath
     {
         foreach (var data in _visualData)
         {
-            Tween.Stop(data.Visual.transform.GetInstanceID());
+            Pixelplacement.Tween.Stop(data.Visual.transform.GetInstanceID());
         }
         IsAnimating = false;
     }

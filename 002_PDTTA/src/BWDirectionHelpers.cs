@@ -1,13 +1,13 @@
 using UnityEngine;
 
-public class BWDirectionHelpers
+public static class BWDirectionHelpers
 {
 
     /// <summary>
     /// Entrances lie one cell outside the grid; the returned direction points inward. An entrance
     /// on no edge returns Right.
     /// </summary>
-    public static BoogieWoogie.Direction GetEntranceDirection(ref Vector2Int entrance, BWPaintingModel model)
+    public static BoogieWoogie.Direction GetEntranceDirection(this ref Vector2Int entrance, BWPaintingModel model)
     {
         var dirClock = BoogieWoogie.Direction.Right;
 

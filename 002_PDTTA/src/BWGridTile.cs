@@ -85,9 +85,10 @@ public class BWGridTile : IClearable, IAITile, IEquatable<BWGridTile>
     
     /// <summary>
     /// Weights map in order to yellow, blue, red, white; e.g. 1,0,3,0 picks red three times as
-    /// often as yellow and never blue.
+    /// often as yellow and never blue. Without weights it picks blue, red or white, as the
+    /// painting model does.
     /// </summary>
-    public static MITEVEX.TileState GetRandomCarWithWeigts(int yellow, int blue, int red, int white)
+    public static MITEVEX.TileState GetRandomCarWithWeigts(int yellow = 0, int blue = 1, int red = 1, int white = 1)
     {
         var totalWeight = yellow + blue + red + white;
 

@@ -5,7 +5,7 @@ using BrilaNex.Core;
 using UnityEngine;
 
 using Random = UnityEngine.Random;
-using TileState = SW.TileState;
+using TileState = MITEVEX.TileState;
 
 public class BWPaintingModel : IAIGrid
 {

@@ -1,5 +1,6 @@
 using DG.Tweening;
 
+using BrilaNex.Core;
 using UnityEngine;
 
 public class BWSpecialEffects : MonoBehaviour

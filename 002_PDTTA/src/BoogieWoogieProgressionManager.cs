@@ -192,7 +192,7 @@ public class BoogieWoogieProgressionManager : MonoSingleton<BoogieWoogieProgress
         halfSpacer.GetComponent<RectTransform>().sizeDelta = new Vector2(canvasRectTrans.rect.width * 0.5f - paintingSpacing - offsetToPushCenter, 1);
     }
 
-    public IEnumerator TakePaintingSnapshotCoroutine(int levelIndex, int quoteIndex, Action callBack) {
+    public IEnumerator TakePaintingSnapshotCoroutine(int levelIndex, int quoteIndex, Action callBack = null) {
         int containerIndex = levelIndex % _nrOfPaintingsPerRoom;
 
         yield return StartCoroutine(SavePaintingCamView(levelIndex, callBack));

@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.Threading;
 using System.Threading.Tasks;
 using UnityEngine;
+using Debug = UnityEngine.Debug;
 
 [DebuggerDisplay("{" + nameof(Name) + "}")]
 public class CompRGBPaintingController
@@ -192,7 +193,7 @@ public class CompRGBPaintingController
 		GoToNextMove();
 	}
 
-	public void SetModel(CompRGBPaintingModel model, bool recreateView, bool resetHistory = true)
+	public void SetModel(CompRGBPaintingModel model, bool recreateView = true, bool resetHistory = true)
 	{
 		_paintingModel = model;
 		if (recreateView)
@@ -326,7 +327,7 @@ public class CompRGBPaintingController
 	/// nonzero. For example, from (2,3) with dirX 1 on a width-6 grid with nothing filled, it
 	/// returns (5,3). With updateState false it only probes and leaves the model unchanged.
 	/// </summary>
-	public Vector2Int CastLine(int x, int y, int dirX, int dirY, bool updateState)
+	public Vector2Int CastLine(int x, int y, int dirX, int dirY, bool updateState = false)
 	{
 		// Connection slots are 0 bottom, 1 right, 2 top and 3 left. The end index is always the
 		// opposite side, so both cells on either side of a step record the same link.

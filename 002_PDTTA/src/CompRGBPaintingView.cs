@@ -11,7 +11,7 @@ using DG.Tweening;
 using FMODUnity;
 using BrilaNex.Core;
 using BrilaNex.Core.Singleton;
-using UltimateSwizzleExtensions;
+using WelneRia.Swizzle;
 using UnityAtoms.BaseAtoms;
 using UnityEngine;
 using Vector2 = UnityEngine.Vector2;

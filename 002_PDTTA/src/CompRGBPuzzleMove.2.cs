@@ -11,7 +11,7 @@ using UnityEngine;
 ///         - Brush change moves: dont affect paint objects, just change the brush type to the one defined by this object
 ///
 /// </summary>
-public abstract class CompRGBPuzzleMove : ScriptableObject
+public abstract partial class CompRGBPuzzleMove : ScriptableObject
 {
     #region Fields
 
@@ -19,7 +19,6 @@ public abstract class CompRGBPuzzleMove : ScriptableObject
     /// Grid destination of the move. New assets start at (1,1) rather than at the origin.
     /// </summary>
     [SerializeField] private Vector2Int _destination = Vector2Int.one;
-    [SerializeField] private GameObject _moveIndicatorPrefab;
 
     #endregion
 
@@ -29,18 +28,15 @@ public abstract class CompRGBPuzzleMove : ScriptableObject
         set => _destination = value;
     }
 
-    /// <summary>
-    /// PuzzleMoveIndicators instantiates this prefab for each move, and it must carry a
-    /// PuzzleMoveIndicator component.
-    /// </summary>
-    public GameObject MoveIndicatorPrefab => _moveIndicatorPrefab;
-
     #region Public
 
     #endregion
 
     /// <summary>
-    /// Fixed label naming the kind of move, such as "Line" or "Up-Down".
+    /// Label naming the kind of move: the move's class name.
     /// </summary>
-    public abstract string GetTypeName();
+    public virtual string GetTypeName()
+    {
+        return GetType().Name;
+    }
 }

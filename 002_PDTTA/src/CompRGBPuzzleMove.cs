@@ -4,8 +4,12 @@ using UnityEngine;
 /// A move type for the puzzle, stored as an asset, that also says how its action button is placed
 /// and drawn.
 /// </summary>
-public abstract class CompRGBPuzzleMove : ScriptableObject
+public abstract partial class CompRGBPuzzleMove : ScriptableObject
 {
+    /// <summary>
+    /// PuzzleMoveIndicators instantiates this prefab for each move, and it must carry a
+    /// PuzzleMoveIndicator component.
+    /// </summary>
     public GameObject MoveIndicatorPrefab;
     [SerializeField]
     protected GameObject _executeMoveButtonPrefab;

@@ -4,9 +4,7 @@ using UnityEngine;
 /// <summary>
 /// The lists are returned by reference, so editing them changes the shared asset.
 /// </summary>
-[CreateAssetMenu(fileName = "index", menuName = "Scriptable Objects/Puzzle CompRGBPrimaries/MoveTypes/VisualSetup",
-    order = 1)]
-public class CompRGBVisualSetupData : ScriptableObject
+public partial class CompRGBVisualSetupData : ScriptableObject
 {
     [SerializeField] private List<GameObject> _crosses;
 

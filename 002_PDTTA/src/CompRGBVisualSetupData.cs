@@ -6,7 +6,7 @@ using UnityAtoms.BaseAtoms;
 using UnityEngine.Serialization;
 
 [CreateAssetMenu(menuName = "CompRGB/Create CompRGBVisualSetupData", fileName = "CompRGBVisualSetupData", order = 0)]
-public class CompRGBVisualSetupData : ScriptableObject
+public partial class CompRGBVisualSetupData : ScriptableObject
 {
     /// <summary>
     /// Line width, drawing speed and z positions used by the painting view.

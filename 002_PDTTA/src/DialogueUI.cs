@@ -83,7 +83,7 @@ public class DialogueUI : DialogueUIBehaviour
 
     #endregion
 
-    public override Dialogue.HandlerExecutionType RunLine(Line line, ILineLocalisationProvider localisationProvider,
+    public override Dialogue.HandlerExecutionType RunLine(Yarn.Line line, ILineLocalisationProvider localisationProvider,
         System.Action onLineComplete)
     {
         // PauseExecution makes the runner wait until onLineComplete is called at the end of the
@@ -92,7 +92,7 @@ public class DialogueUI : DialogueUIBehaviour
         return Dialogue.HandlerExecutionType.PauseExecution;
     }
 
-    private IEnumerator DoRunLine(Line line, ILineLocalisationProvider localisationProvider, System.Action onComplete)
+    private IEnumerator DoRunLine(Yarn.Line line, ILineLocalisationProvider localisationProvider, System.Action onComplete)
     {
         onLineStart?.Invoke();
 
@@ -305,7 +305,7 @@ public class DialogueUI : DialogueUIBehaviour
         onOptionsEnd?.Invoke();
     }
 
-    public override Dialogue.HandlerExecutionType RunCommand(Command command, System.Action onCommandComplete)
+    public override Dialogue.HandlerExecutionType RunCommand(Yarn.Command command, System.Action onCommandComplete)
     {
         onCommand?.Invoke(command.Text);
         // We don't need to do anything when a command happens; return

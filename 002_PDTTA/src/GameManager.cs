@@ -505,7 +505,7 @@ public class GameManager : MonoSingleton<GameManager>
         return this._saveLoadState == SaveLoadState.Loading;
     }
 
-    public void Save(bool force = false)
+    public void Save(bool force = false, bool saveRedTree = true)
     {
         if (!_globalGameSettings.EnableSave && !force)
         {
@@ -540,7 +540,8 @@ public class GameManager : MonoSingleton<GameManager>
             ES3.Save<float>(SaveLoadKeys.General.TBYBDemoTimerNewYorkCity, _tbybNewYorkCity.timer);
         }
 
-        if (ActiveMiniGame != null)
+        // saveRedTree false leaves the tree gallery's own save alone, as its progress reset needs.
+        if (ActiveMiniGame != null && (saveRedTree || ActiveMiniGame.GetGalleryType() != GalleryType.RedTree))
         {
             ActiveMiniGame.Save();
         }
@@ -812,7 +813,7 @@ public class GameManager : MonoSingleton<GameManager>
         return UIWrapper.Popup != null && UIWrapper.Popup.activeSelf;
     }
 
-    public void ShowPopup(PopupType type, string message, UnityAction yesAction, UnityAction noAction, string btn1txt, string btn2txt, bool overwrite, string inputSubmitTxt, UnityAction<string> inputfieldBtnAction, string inputFieldEmptyMsg = null)
+    public void ShowPopup(PopupType type, string message, UnityAction yesAction = null, UnityAction noAction = null, string btn1txt = null, string btn2txt = null, bool overwrite = false, string inputSubmitTxt = "", UnityAction<string> inputfieldBtnAction = null, string inputFieldEmptyMsg = null)
     {
         // With overwrite false, an open popup wins and the new one is dropped.
         if (!overwrite && UIWrapper.Popup.activeSelf == true)

@@ -1,6 +1,7 @@
 using System.Linq;
 using FMODUnity;
 using BrilaNex.Core;
+using BrilaNex.Core.Singleton;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using DG.Tweening;
 using WelneRia.Swizzle;
-using UltimateSwizzleExtensions;
 using UnityEngine;
 using UnityEngine.Timeline;
 

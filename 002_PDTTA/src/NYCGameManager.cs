@@ -79,6 +79,7 @@ public class NYCGameManager : MonoBehaviour, IGame
 
     public int NrOfLevels => _levelGenerationData.levels.Count;
     public int GetUnlockedLevelIndex() { return _gameProgressionData.UnlockedLevelIndex; }
+    public int GetMaxUncoveredPaintingIndex() { return _gameProgressionData.UnlockedLevelIndex; }
 
     public int GameSeed
     {

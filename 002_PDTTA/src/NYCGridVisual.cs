@@ -140,7 +140,7 @@ public class NYCGridVisual : MonoBehaviour
       meshFilter.mesh = _mesh;
 
       _gridFrame.SetActive(false);
-      if (_grid.GridDetails.CameraState == NYCGameProgressionData.CameraState.IsometricZoom) {
+      if (_grid.GridDetails.CameraState == NYCCameraManager.CameraState.Tilted25D) {
 	      _gridFrame.SetActive(true);
 	      // The frame scales with row count: 10 rows gives 2.
 	      _gridFrame.transform.localScale = Vector3.one * 0.2f * _grid.Rows;

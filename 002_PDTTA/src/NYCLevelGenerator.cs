@@ -642,8 +642,8 @@ public class NYCLevelGenerator : MonoBehaviour
         }
         
         // Despite the name, these are the picked indices whose columns become lane candidates; the
-        // share is set by BoundaryColumnPercentage.
-        var forbiddenIndices = _columnsToKeep.GetRandomUniqueIndices(Mathf.FloorToInt(_columnsToKeep.Count * _gridDetails.BoundaryColumnPercentage));
+        // share is set by ColumnPercentage.
+        var forbiddenIndices = _columnsToKeep.GetRandomUniqueIndices(Mathf.FloorToInt(_columnsToKeep.Count * _gridDetails.ColumnPercentage));
         
         var columnsToKeep = new List<int>();
         for (var i = 0; i < forbiddenIndices.Length; i++)
@@ -709,7 +709,7 @@ public class NYCLevelGenerator : MonoBehaviour
             _rowsToKeep.Add(i);
         }
 
-        var filteredForbiddenRow = _rowsToKeep.GetRandomUniqueIndices(Mathf.FloorToInt(_rowsToKeep.Count * _gridDetails.BoundaryRowPercentage)).Select(x => _rowsToKeep[x]);
+        var filteredForbiddenRow = _rowsToKeep.GetRandomUniqueIndices(Mathf.FloorToInt(_rowsToKeep.Count * _gridDetails.RowPercentage)).Select(x => _rowsToKeep[x]);
         var rowsToKeep = new List<int>();
         
         var forbiddenIndices2 = new List<int>();

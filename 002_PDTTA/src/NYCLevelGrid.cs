@@ -46,6 +46,8 @@ public class NYCLevelGrid : IEnumerable, IAIGrid
         [NonSerialized] public float WorldHeight = 5f;
         public float ColumnPercentage = 0.3f;
         public float RowPercentage = 0.3f;
+        public float FigurativeColumnPercentage = 0.5f;
+        public float FigurativeRowPercentage = 0.5f;
         
         public float FigurativeRedColumnPercentage = 0.3f;
         public float FigurativeRedRowPercentage = 0.3f;
@@ -72,6 +74,8 @@ public class NYCLevelGrid : IEnumerable, IAIGrid
             destination.Rows = Rows;
             destination.ColumnPercentage = ColumnPercentage;
             destination.RowPercentage = RowPercentage;
+            destination.FigurativeColumnPercentage = FigurativeColumnPercentage;
+            destination.FigurativeRowPercentage = FigurativeRowPercentage;
             destination.FigurativeRedColumnPercentage = FigurativeRedColumnPercentage;
             destination.FigurativeRedRowPercentage = FigurativeRedRowPercentage;
             destination.FigurativeBlueColumnPercentage = FigurativeBlueColumnPercentage;
@@ -93,14 +97,14 @@ public class NYCLevelGrid : IEnumerable, IAIGrid
         {
             switch (CameraState)
             {
-                case NYCCameraManager.CameraState.Local:
-                case NYCCameraManager.CameraState.Infinite:
+                case NYCCameraManager.CameraState.Painting:
+                case NYCCameraManager.CameraState.FullScreenStatic2D:
                     return false;
 
-                case NYCCameraManager.CameraState.Proportional:
-                case NYCCameraManager.CameraState.ProportionalWithHorizontalPan:
-                case NYCCameraManager.CameraState.ProportionalWithVerticalPan:
-                case NYCCameraManager.CameraState.ProportionalWithCenter:
+                case NYCCameraManager.CameraState.FullScreenFollow2D:
+                case NYCCameraManager.CameraState.Tilted25D:
+                case NYCCameraManager.CameraState.ThirdPerson:
+                case NYCCameraManager.CameraState.FPS:
                     return true;
 
                 default:
@@ -838,7 +842,7 @@ public class NYCLevelGrid : IEnumerable, IAIGrid
         {
             var exitTile = ExitLane[k];
             exitTile.state = exitTile.state | NYCTileState.NonWalkable;
-            exitTile.state = exitTile.state & ~NYCTileState.Walkable;
+            exitTile.state = exitTile.state & ~NYCTileState.WalkableLane;
         }
         AddWalls(ExitLane[ExitLane.Count - 1], GetTile(ExitLane[ExitLane.Count - 1].gridIndex - 1));
     }

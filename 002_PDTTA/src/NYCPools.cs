@@ -15,7 +15,7 @@ public class NYCPools : MonoSingleton<NYCPools>
 						PoolInflationType.INCREMENT,
 						transform,
 						false,
-						PrefabPool.Notifications.Verbose);
+						PrefabPool.Notifications.PoolListeners);
 
 
 		base.Awake();

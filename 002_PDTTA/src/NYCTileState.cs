@@ -2,11 +2,12 @@ using DG.Tweening;
 using System;
 
 /// <summary>
-/// Each state is one bit, so a tile can combine several; bits 18 and 19 are not assigned.
+/// Each state is one bit, so a tile can combine several; bit 19 is not assigned.
 /// </summary>
 [Flags]
 public enum NYCTileState
 {
+	None 						= 0,
 	NonWalkable 				= 1 << 0,
 	WalkableLane 				= 1 << 1,
 	
@@ -36,6 +37,11 @@ public enum NYCTileState
 	NonWalkableLane   = 1 << 16,
 
 	Goal_White = 1 << 17,
+
+	/// <summary>
+	/// A lane tile whose walkability is not decided yet; making it walkable or not clears it.
+	/// </summary>
+	LaneLocked = 1 << 18,
 
 	/// <summary>
 	/// The two flood flags sit apart from the tile bits and are part of NonColoredMask.

@@ -389,7 +389,7 @@ public class OptionMenuLogic : MonoBehaviour
 
     public void ExitPressed_UE()
     {
-        GameManager.instance.ShowPopup(PopupType.TwoButtonActionAndDoNothing, ScriptLocalization.Popup.ThisWillCloseTheGame, Application.Quit, null, ScriptLocalization.PopupBtn.Yes, ScriptLocalization.PopupBtn.No, destructive:true);   
+        GameManager.instance.ShowPopup(PopupType.TwoButtonActionAndDoNothing, ScriptLocalization.Popup.ThisWillCloseTheGame, Application.Quit, null, ScriptLocalization.PopupBtn.Yes, ScriptLocalization.PopupBtn.No, overwrite:true);   
     }
 
 

@@ -258,7 +258,7 @@ public class RedTreeGalleryManager : MonoBehaviour
       {
         var fileNameWithExtension = "ArtAuctionGalleryImage_" + auctionIndex.ToString() + "_" + levelIndex.ToString() + ".png";
 
-        string absGalleryPath = MonoSingleton<GameManager>.instance.GetSavePath(GalleryType.RedTree, absolutePath: true);
+        string absGalleryPath = MonoSingleton<GameManager>.instance.GetSavePath(GalleryType.RedTree, dir: true, persistent: true);
         var fullPath = System.IO.Path.Combine(absGalleryPath, fileNameWithExtension);
 
         // The title is saved with its rich-text tags, so on reload it is shown as it was.
@@ -281,7 +281,7 @@ public class RedTreeGalleryManager : MonoBehaviour
     {
       var fileNameWithExtension = "ArtAuctionGalleryImage_" + auctionIndex.ToString() + "_" + i.ToString() + ".png";
 
-      string absGalleryPath = MonoSingleton<GameManager>.instance.GetSavePath(GalleryType.RedTree, absolutePath: true);
+      string absGalleryPath = MonoSingleton<GameManager>.instance.GetSavePath(GalleryType.RedTree, dir: true, persistent: true);
       var fullPath = System.IO.Path.Combine(absGalleryPath, fileNameWithExtension);
 
       if (ES3.FileExists(fullPath))

@@ -904,8 +904,8 @@ public class RedTreeManager: MonoSingleton<RedTreeManager>, IGame
       TakePaintingSnapshot();
     };
     
-    MonoSingleton<GameManager>.instance.ShowPopup(PopupType.OneButtonActionInput, popupTitle, placeholder:"", okAction: action, okBtnText: "Done",
-    characterLimitExplanation: "Your name has to contain at least 1 character", useCharacterLimit: true);
+    MonoSingleton<GameManager>.instance.ShowPopup(PopupType.OneButtonActionInput, popupTitle, inputfieldBtnAction: action, inputSubmitTxt: "Done",
+    inputFieldEmptyMsg: "Your name has to contain at least 1 character");
   }
 
   private void PlaySnapshotAnimation()

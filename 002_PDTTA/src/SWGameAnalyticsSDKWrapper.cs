@@ -26,7 +26,7 @@ public static class SWGameAnalyticsSDKWrapper
     /// <summary>
     /// Callers pass -1 or an int cast as the value; nothing is stored.
     /// </summary>
-    public static void NewDesignEvent(string eventName, float eventValue)
+    public static void NewDesignEvent(string eventName, float eventValue = 0)
     {
     }
 

@@ -1,4 +1,6 @@
-// Stand-in for Unity's UnityEngine.Color32 value type: a byte colour.
+// Stand-in for Unity's UnityEngine.Color32: an RGBA byte colour, convertible to and from Color.
+using System.Globalization;
+
 namespace UnityEngine
 {
     public struct Color32
@@ -9,5 +11,17 @@ namespace UnityEngine
         {
             this.r = r; this.g = g; this.b = b; this.a = a;
         }
+
+        /// <summary>Each channel clamped to 0..1 and scaled to 0..255, rounded to nearest.</summary>
+        public static implicit operator Color32(Color c) =>
+            new Color32(ToByte(c.r), ToByte(c.g), ToByte(c.b), ToByte(c.a));
+
+        public static implicit operator Color(Color32 c) =>
+            new Color(c.r / 255f, c.g / 255f, c.b / 255f, c.a / 255f);
+
+        static byte ToByte(float f) => (byte)Mathf.RoundToInt(Mathf.Clamp01(f) * 255f);
+
+        public override string ToString() =>
+            string.Format(CultureInfo.InvariantCulture, "RGBA({0}, {1}, {2}, {3})", r, g, b, a);
     }
 }

@@ -1,3 +1,4 @@
+using PDTTA;
 using UnityEngine;
 
 namespace Suprematism

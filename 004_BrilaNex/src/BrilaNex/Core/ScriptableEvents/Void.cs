@@ -1,0 +1,10 @@
+namespace BrilaNex.Core.ScriptableEvents
+{
+    /// <summary>
+    /// The empty payload of events that carry no value.
+    /// </summary>
+    [System.Serializable]
+    public struct Void
+    {
+    }
+}
