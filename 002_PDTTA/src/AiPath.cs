@@ -373,7 +373,7 @@ public class AiPath
                     if (snakeHasTail || visualIndex == _visualData.Count - 1)
                     {
                         var pos = _pathData[targetIndex].GridPos;
-                        var localPos = _model.GetLocalPos(pos.x, pos.y);
+                        Vector3 localPos = _model.GetLocalPos(pos.x, pos.y);
                         localPos.z = -0.9f;
                         var _visualTileIndex = visualIndex;
                         var visual = _visualData[visualIndex].Visual;

@@ -232,7 +232,7 @@ public class NYCGridVisual : MonoBehaviour
    private void SpawnWall(int gridIndex, int wallIndex, float wallThickness) {
       // The pool may return null, and that wall is skipped. Each wall is tracked in _cachedWalls
       // so ReturnPoolObjects can release it.
-      GameObject wall = MonoSingleton<NYCPools>.instance.Walls.Get();
+      GameObject wall = MonoSingleton<NYCPools>.instance.Walls.Get(true);
 
       if (wall == null) {
          return;

@@ -73,6 +73,7 @@ namespace UnityEngine
         }
 
         public static Color operator *(Color x, Color y) => new Color(x.r * y.r, x.g * y.g, x.b * y.b, x.a * y.a);
+        public static Color operator *(Color c, float f) => new Color(c.r * f, c.g * f, c.b * f, c.a * f);
 
         /// <summary>Exact component equality (as Unity's Equals), so equal values hash alike.</summary>
         public override bool Equals(object other) =>

@@ -113,13 +113,17 @@ namespace UnityEngine
             {
                 if (b._awoken && !b._destroyed && b.gameObject.activeInHierarchy) Call(b, "OnApplicationQuit");
             }
-            foreach (GameObject go in _gameObjects.ToArray())
+            // objects made during the teardown (by an OnDestroy, say) go too
+            for (int pass = 0; pass < 10 && (_gameObjects.Any(g => !g._destroyed) || _assets.Any(a => !a._destroyed)); pass++)
             {
-                if (!go._destroyed && go.transform.parent == null) DestroyNow(go);
-            }
-            foreach (ScriptableObject so in _assets.ToArray())
-            {
-                DestroyNow(so);
+                foreach (GameObject go in _gameObjects.ToArray())
+                {
+                    if (!go._destroyed && go.transform.parent == null) DestroyNow(go);
+                }
+                foreach (ScriptableObject so in _assets.ToArray())
+                {
+                    DestroyNow(so);
+                }
             }
             PlayerPrefs.Save();
             _gameObjects.Clear();

@@ -105,6 +105,14 @@ namespace BrilaNex.Core
             action();
         }
 
+        /// <summary>
+        /// True when the layer is one of the mask's layers.
+        /// </summary>
+        public static bool Contains(this LayerMask mask, int layer)
+        {
+            return (mask.value & (1 << layer)) != 0;
+        }
+
         public static T GetOrAddComponent<T>(this GameObject gameObject) where T : Component
         {
             T component = gameObject.GetComponent<T>();
