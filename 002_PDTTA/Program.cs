@@ -1,7 +1,120 @@
-// The start: plays Unity's part for the game (written with the start issue).
-static class Program
+// The start: it plays Unity's part for the game. It fills the scene table with one builder per scene
+// the game loads, creates the objects that persist from the first scene, loads the named scene through
+// SceneManager, then runs frames, applying one line of player input from standard input per frame:
+//   key <KeyCode>   press a key            mouse <button>   press a mouse button
+//   click <name>    click an active object (a path like Parent/Child works too)
+//   wait <frames>   run that many frames   look             print what can be clicked and the texts on show
+//   quit            stop
+// At the end of input it quits the application, so OnApplicationQuit saves as the game does.
+// Saves go to the data folder: the PERSISTENT_DATA_PATH variable, else ./PersistentData.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using GameStart;
+using TMPro;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Tests")]
+
+public static class Program
 {
     static void Main(string[] args)
     {
+        Run(args.Length > 0 ? args[0] : Scenes.First, Console.In);
     }
+
+    /// <summary>Boots the game on the named scene and plays the input; returns when it has quit.</summary>
+    public static void Run(string scene, TextReader input)
+    {
+        Boot(scene);
+        string line;
+        while (!Engine.QuitRequested && (line = input.ReadLine()) != null)
+        {
+            line = line.Trim();
+            if (line.Length == 0 || line.StartsWith("#")) continue;
+            Console.WriteLine("> " + line);
+            if (line == "quit") break;
+            Apply(line);
+        }
+
+        Engine.Quit();
+    }
+
+    /// <summary>Fills the scene table, creates the persistent objects and loads the scene.</summary>
+    public static void Boot(string scene)
+    {
+        Scenes.Fill();
+        Engine.Build(Persistent.Build);
+        SceneManager.LoadScene(scene);
+        Engine.Frames(2);
+    }
+
+    static void Apply(string line)
+    {
+        string[] parts = line.Split(new[] { ' ' }, 2);
+        string arg = parts.Length > 1 ? parts[1].Trim() : "";
+        switch (parts[0])
+        {
+            case "key":
+                Engine.Key((KeyCode)Enum.Parse(typeof(KeyCode), arg, true));
+                Engine.Frame();
+                break;
+            case "mouse":
+                Engine.Mouse(int.Parse(arg));
+                Engine.Frame();
+                break;
+            case "click":
+                GameObject target = GameObject.Find(arg);
+                if (target == null) Console.WriteLine($"(no active object named '{arg}')");
+                else Engine.Click(target);
+                Engine.Frame();
+                break;
+            case "wait":
+                Engine.Frames(int.Parse(arg));
+                break;
+            case "look":
+                Look();
+                break;
+            default:
+                Console.WriteLine($"(unknown input '{line}')");
+                break;
+        }
+    }
+
+    /// <summary>The stand-in for a glance at the screen: the active objects that take a click, and
+    /// the texts on show.</summary>
+    static void Look()
+    {
+        var active = Resources.FindObjectsOfTypeAll<GameObject>().Where(g => g.activeInHierarchy).ToList();
+        var clickable = active.Where(TakesClick).Select(Path).ToList();
+        var texts = active.SelectMany(g => g.GetComponents<TMP_Text>().Where(t => t.enabled).Select(t => t.text)
+                .Concat(g.GetComponents<Text>().Where(t => t.enabled).Select(t => t.text)))
+            .Where(t => !string.IsNullOrWhiteSpace(t)).ToList();
+        Console.WriteLine($"scene: {SceneManager.GetActiveScene().name}");
+        Console.WriteLine("clickable: " + (clickable.Count == 0 ? "(none)" : string.Join(", ", clickable)));
+        Console.WriteLine("texts: " + (texts.Count == 0 ? "(none)" : string.Join(" | ", texts.Select(t => t.Replace("\n", " ")))));
+    }
+
+    static bool TakesClick(GameObject go)
+    {
+        foreach (var component in go.GetComponents<MonoBehaviour>())
+        {
+            if (!component.enabled) continue;
+            if (component is Selectable selectable && !selectable.interactable) continue;
+            if (component is IPointerClickHandler || component is IPointerDownHandler) return true;
+            MethodInfo m = component.GetType().GetMethod("OnMouseUpAsButton",
+                BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic) ??
+                component.GetType().GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            if (m != null) return true;
+        }
+        return false;
+    }
+
+    static string Path(GameObject go) =>
+        go.transform.parent == null ? go.name : Path(go.transform.parent.gameObject) + "/" + go.name;
 }

@@ -242,7 +242,7 @@ public class NYCLevelGrid : IEnumerable, IAIGrid
 
     public List<NYCTile> FindPath(Vector2Int start, Vector2Int end)
     {
-        return _pathFinder.Search(start, end).ToList();
+        return _pathFinder.Search(start, end)?.ToList();
     }
 
     public List<NYCTile> FindPath(int startIndex, int endIndex)

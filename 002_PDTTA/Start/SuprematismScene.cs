@@ -1,0 +1,11 @@
+// The "Suprematism" scene.
+namespace GameStart
+{
+    static partial class Scenes
+    {
+        static void Suprematism()
+        {
+            MainCamera();
+        }
+    }
+}

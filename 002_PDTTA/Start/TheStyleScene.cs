@@ -1,0 +1,11 @@
+// The "TheStyle" scene.
+namespace GameStart
+{
+    static partial class Scenes
+    {
+        static void TheStyle()
+        {
+            MainCamera();
+        }
+    }
+}

@@ -1,0 +1,11 @@
+// The "Tree" scene.
+namespace GameStart
+{
+    static partial class Scenes
+    {
+        static void Tree()
+        {
+            MainCamera();
+        }
+    }
+}
