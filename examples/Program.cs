@@ -1,9 +1,12 @@
 using System;
+using BrilaNex.Core.ScriptableEvents;
+using BrilaNex.Core.ScriptableVariables;
 using CLDRPlurals;
 using UnityEngine;
 using WelneRia.Swizzle;
 
-// Prints a few swizzles and the plural categories that CLDR gives.
+// Prints a few swizzles, the plural categories that CLDR gives, and a BrilaNex event, operation and
+// command run on the engine stand-in.
 static class Example
 {
     static void Main()
@@ -32,5 +35,41 @@ static class Example
             Console.Write($" {n}={NumberPlurals.GetOrdinalPluralCase("en", n)}");
         }
         Console.WriteLine();
+        BrilaNexPart();
+    }
+
+    static void BrilaNexPart()
+    {
+        // an int event asset raised to a listener component whose response prints the value
+        var scoreChanged = ScriptableObject.CreateInstance<IntEvent>();
+        CommandDataDrivenExecuter commands = null;
+        Engine.Build(() =>
+        {
+            var listener = new GameObject("Score label").AddComponent<IntEventListener>();
+            listener.unityEventResponse = new UnityIntEvent();
+            listener.unityEventResponse.AddListener(v => Console.WriteLine($"listener got score {v}"));
+            scoreChanged.RegisterListener(listener);
+            commands = new GameObject("Commands").AddComponent<CommandDataDrivenExecuter>();
+        });
+
+        // a variable changed through an arithmetic operation: bonus = score * 3
+        var score = ScriptableObject.CreateInstance<IntVariable>();
+        score.SetValue(4);
+        var bonus = ScriptableObject.CreateInstance<IntOperation>();
+        bonus.a = new IntReference { UseConstant = false, Variable = score };
+        bonus.b = new IntReference(3);
+        bonus.operation = ScriptableObject.CreateInstance<ArithmeticOperation>();
+        bonus.operation.operationType = ArithmeticOperation.OperationType.Multiply;
+        Console.WriteLine($"score {score.Value} -> bonus {bonus.Value}");
+        score.ApplyChange(bonus.Value);
+        Console.WriteLine($"score += bonus -> score {score.Value}, bonus now {bonus.Value}");
+
+        // a queued command raises the event on the next frame
+        var announce = ScriptableObject.CreateInstance<ActionCommandSO>();
+        announce.SetAction(() => scoreChanged.Raise(score));
+        commands.AddCommand(announce);
+        Console.WriteLine("command queued");
+        Engine.Frame();
+        Engine.Quit();
     }
 }

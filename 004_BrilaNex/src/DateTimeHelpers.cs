@@ -10,7 +10,7 @@ public class DateTimeHelpers
     {
         DateTime origin = new DateTime(2020, 10, 17, 0, 0, 0, 0, DateTimeKind.Utc);
         TimeSpan diff = date.ToUniversalTime() - origin;
-        double Stamp= Math.Floor(diff.TotalMilliseconds * 0.01f);
+        double Stamp= Math.Floor(diff.TotalMilliseconds / 100);
         return Stamp;
     }
 }

@@ -1,10 +1,23 @@
-// Stand-in for Steamworks.NET: no Steam client runs here, so SteamManager is never initialized, the
+// Stand-in for Steamworks.NET: no Steam client runs here, so SteamManager is not initialized and the
 // calls answer as the API does without a client (false, 0, unknown hardware) and no callback fires.
+// A test may start the stand-in's client (SteamManager.Initialized = true): it then keeps the
+// achievements in memory, and StoreStats succeeds and raises the stored callbacks.
 
-/// <summary>The scene object that starts Steam; here Steam never starts.</summary>
+/// <summary>The scene object that starts Steam; here Steam starts only when a test says so.</summary>
 public static class SteamManager
 {
-    public static bool Initialized => false;
+    static bool _initialized;
+
+    /// <summary>Setting it starts (or stops) a fresh client: no achievements, no callbacks.</summary>
+    public static bool Initialized
+    {
+        get => _initialized;
+        set
+        {
+            _initialized = value;
+            Steamworks.SteamUserStats.Reset();
+        }
+    }
 }
 
 namespace Steamworks
@@ -64,26 +77,85 @@ namespace Steamworks
     {
         public delegate void DispatchDelegate(T param);
 
+        static readonly System.Collections.Generic.List<Callback<T>> _registered = new System.Collections.Generic.List<Callback<T>>();
+
         readonly DispatchDelegate _func;
 
         Callback(DispatchDelegate func) { _func = func; }
 
-        public static Callback<T> Create(DispatchDelegate func) => new Callback<T>(func);
+        public static Callback<T> Create(DispatchDelegate func)
+        {
+            var callback = new Callback<T>(func);
+            _registered.Add(callback);
+            return callback;
+        }
+
+        internal static void Dispatch(T param)
+        {
+            foreach (Callback<T> callback in _registered.ToArray()) callback._func(param);
+        }
+
+        internal static void Clear() => _registered.Clear();
     }
 
     public static class SteamUserStats
     {
+        static readonly System.Collections.Generic.Dictionary<string, bool> _achievements =
+            new System.Collections.Generic.Dictionary<string, bool>();
+        static readonly System.Collections.Generic.List<string> _unstored = new System.Collections.Generic.List<string>();
+
+        internal static void Reset()
+        {
+            _achievements.Clear();
+            _unstored.Clear();
+            Callback<UserStatsReceived_t>.Clear();
+            Callback<UserStatsStored_t>.Clear();
+            Callback<UserAchievementStored_t>.Clear();
+        }
+
+        /// <summary>No stat has a value yet: 0, read only with a client.</summary>
         public static bool GetStat(string pchName, out int pData)
         {
             pData = 0;
-            return false;
+            return SteamManager.Initialized;
         }
 
-        public static bool SetAchievement(string pchName) => false;
+        /// <summary>Unlocks the achievement locally; StoreStats sends it.</summary>
+        public static bool SetAchievement(string pchName)
+        {
+            if (!SteamManager.Initialized) return false;
+            if (!_achievements.TryGetValue(pchName, out bool achieved) || !achieved) _unstored.Add(pchName);
+            _achievements[pchName] = true;
+            return true;
+        }
 
-        public static bool StoreStats() => false;
+        public static bool GetAchievement(string pchName, out bool pbAchieved)
+        {
+            pbAchieved = SteamManager.Initialized && _achievements.TryGetValue(pchName, out bool achieved) && achieved;
+            return SteamManager.Initialized;
+        }
 
-        public static bool ResetAllStats(bool bAchievementsToo) => false;
+        /// <summary>Sends the stats and achievements: the stored callbacks follow (at once here).</summary>
+        public static bool StoreStats()
+        {
+            if (!SteamManager.Initialized) return false;
+            ulong gameId = (ulong)new CGameID(SteamUtils.GetAppID());
+            string[] unlocked = _unstored.ToArray();
+            _unstored.Clear();
+            Callback<UserStatsStored_t>.Dispatch(new UserStatsStored_t { m_nGameID = gameId, m_eResult = EResult.k_EResultOK });
+            foreach (string name in unlocked)
+            {
+                Callback<UserAchievementStored_t>.Dispatch(new UserAchievementStored_t { m_nGameID = gameId, m_rgchAchievementName = name });
+            }
+            return true;
+        }
+
+        public static bool ResetAllStats(bool bAchievementsToo)
+        {
+            if (!SteamManager.Initialized) return false;
+            if (bAchievementsToo) _achievements.Clear();
+            return true;
+        }
     }
 
     public static class SteamUtils

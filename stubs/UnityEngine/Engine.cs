@@ -97,8 +97,9 @@ namespace UnityEngine
         /// <summary>A mouse button press in the next frame.</summary>
         public static void Mouse(int button) => _input.Enqueue(() => Input.Press(KeyCode.Mouse0 + button));
 
-        /// <summary>A left click on the object in the next frame: pointer down, up and click reach the
-        /// first handler up its hierarchy, OnMouseDown/Up/UpAsButton its scripts.</summary>
+        /// <summary>A left click on the object in the next frame: the pointer enters it (leaving the last
+        /// clicked object), then pointer down, up and click reach the first handler up its hierarchy,
+        /// OnMouseDown/Up/UpAsButton its scripts.</summary>
         public static void Click(GameObject target) => _input.Enqueue(() =>
         {
             Input.Press(KeyCode.Mouse0);
@@ -135,9 +136,11 @@ namespace UnityEngine
             _destroys.Clear();
             _input.Clear();
             _sceneToLoad = null;
+            _hovered = null;
             _activeScene = new Scene("", -1, 0);
             Input.Reset();
             Time.Reset();
+            Debug.unityLogger.logEnabled = true; // a new run logs until a script turns it off
             QuitRequested = false;
         });
 
@@ -179,6 +182,7 @@ namespace UnityEngine
             {
                 if (b._started && b._enableSent && !b._destroyed) Call(b, "FixedUpdate");
             }
+            if (Physics2D.simulationMode == SimulationMode2D.FixedUpdate) Safe(Physics2D.StepTriggers);
             foreach (MonoBehaviour b in _behaviours.ToArray())
             {
                 if (b._started && b._enableSent && !b._destroyed) Call(b, "Update");
@@ -557,6 +561,13 @@ namespace UnityEngine
                     case AsyncOperation _:
                     case WaitForEndOfFrame _:
                         return;
+                    case CustomYieldInstruction wait:
+                        // as in Unity, keepWaiting is first checked in the next frame: a wait that is
+                        // already over still takes a frame
+                        co.Wait = null;
+                        co.Stack.Push(wait);
+                        co.WakeFrame = Time.frameCount + 1;
+                        return;
                     case IEnumerator nested:
                         co.Wait = null;
                         co.Stack.Push(nested);
@@ -647,6 +658,9 @@ namespace UnityEngine
 
         // ---- clicks ------------------------------------------------------------------------
 
+        /// <summary>The object the pointer is over since the last click.</summary>
+        static GameObject _hovered;
+
         static void DeliverClick(GameObject target)
         {
             if (target == null || !target.activeInHierarchy)
@@ -663,9 +677,16 @@ namespace UnityEngine
                 pointerCurrentRaycast = new RaycastResult { gameObject = target }
             };
             EventSystem.LastPointer = data;
-            Handler<IPointerDownHandler>(target)?.OnPointerDown(data);
-            Handler<IPointerUpHandler>(target)?.OnPointerUp(data);
-            Handler<IPointerClickHandler>(target)?.OnPointerClick(data);
+            // the pointer moves onto the target first: it leaves the object it was over and enters this one
+            if (_hovered != target)
+            {
+                if (_hovered != null && _hovered.activeInHierarchy) foreach (var h in Handlers<IPointerExitHandler>(_hovered)) h.OnPointerExit(data);
+                foreach (var h in Handlers<IPointerEnterHandler>(target)) h.OnPointerEnter(data);
+                _hovered = target;
+            }
+            foreach (var h in Handlers<IPointerDownHandler>(target)) h.OnPointerDown(data);
+            foreach (var h in Handlers<IPointerUpHandler>(target)) h.OnPointerUp(data);
+            foreach (var h in Handlers<IPointerClickHandler>(target)) h.OnPointerClick(data);
             foreach (MonoBehaviour b in target.GetComponents<MonoBehaviour>())
             {
                 Call(b, "OnMouseDown");
@@ -674,15 +695,17 @@ namespace UnityEngine
             }
         }
 
-        static T Handler<T>(GameObject go) where T : class
+        /// <summary>As the event system does: every enabled handler on the nearest object (the
+        /// target or a parent) that has one.</summary>
+        static T[] Handlers<T>(GameObject go) where T : class
         {
             for (Transform t = go.transform; t != null; t = t.parent)
             {
-                T handler = t.gameObject.GetComponents<T>()
-                    .FirstOrDefault(h => !(h is Behaviour b) || b.isActiveAndEnabled);
-                if (handler != null) return handler;
+                T[] handlers = t.gameObject.GetComponents<T>()
+                    .Where(h => !(h is Behaviour b) || b.isActiveAndEnabled).ToArray();
+                if (handlers.Length > 0) return handlers;
             }
-            return null;
+            return new T[0];
         }
 
         // ---- Instantiate -------------------------------------------------------------------
@@ -770,6 +793,33 @@ namespace UnityEngine
             return f.IsPublic || f.IsDefined(typeof(SerializeField), false);
         }
 
+        /// <summary>As Unity's serializer does for a new component or asset: serialized fields left
+        /// null get an empty string, array or list, or a new instance of their serializable class.</summary>
+        internal static void InitSerializedFields(object target, int depth = 0)
+        {
+            if (depth > 7) return;
+            for (Type t = target.GetType(); t != null && t.Assembly != typeof(Engine).Assembly; t = t.BaseType)
+            {
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic |
+                                                    BindingFlags.DeclaredOnly))
+                {
+                    if (!Serialized(f) || f.GetValue(target) != null) continue;
+                    Type type = f.FieldType;
+                    object value = null;
+                    if (type == typeof(string)) value = "";
+                    else if (type.IsArray) value = Array.CreateInstance(type.GetElementType(), 0);
+                    else if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>)) value = Activator.CreateInstance(type);
+                    else if (type.IsClass && !type.IsAbstract && !typeof(Object).IsAssignableFrom(type) && type.IsSerializable &&
+                             type.GetConstructor(Type.EmptyTypes) != null)
+                    {
+                        value = Activator.CreateInstance(type);
+                        InitSerializedFields(value, depth + 1);
+                    }
+                    if (value != null) f.SetValue(target, value);
+                }
+            }
+        }
+
         static void CopyFields(object from, object to, Dictionary<Object, Object> map, int depth = 0)
         {
             for (Type t = from.GetType(); t != null && t != typeof(object); t = t.BaseType)
@@ -791,8 +841,12 @@ namespace UnityEngine
                 case Object o:
                     return map.TryGetValue(o, out Object mapped) ? mapped : o;
                 case string _:
-                case Delegate _:
                     return value;
+                case Delegate d:
+                    // a listener wired to a component inside the clone calls the clone's copy
+                    return d.Target is Object target && map.TryGetValue(target, out Object mappedTarget)
+                        ? Delegate.CreateDelegate(d.GetType(), mappedTarget, d.Method)
+                        : value;
                 case Array array:
                     var copy = (Array)array.Clone();
                     for (int i = 0; i < copy.Length; i++)

@@ -81,6 +81,7 @@ namespace UnityEngine
                 return _transform;
             }
             var c = (Component)Activator.CreateInstance(componentType, true);
+            Engine.InitSerializedFields(c);
             Attach(c);
             Engine.ComponentAdded(c);
             return c;

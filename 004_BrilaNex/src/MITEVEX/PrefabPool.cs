@@ -141,7 +141,8 @@ namespace MITEVEX
 
             if (_notifications == Notifications.PoolListeners)
             {
-                var eventListeners = spawnedObject?.GetComponentsInChildren<PoolListenerEvents>();
+                // The object is still inactive here, so inactive listeners are included.
+                var eventListeners = spawnedObject?.GetComponentsInChildren<PoolListenerEvents>(true);
                 if (eventListeners != null)
                     foreach (var listener in eventListeners)
                         listener.OnSpawn();

@@ -1,6 +1,8 @@
 // Stand-in for Unity's 3D and 2D physics: colliders and bodies keep their shapes and settings, but there
-// is no physics world, so casts and overlap tests find nothing and nothing moves by itself.
+// is no physics world, so casts and overlap tests find nothing and nothing moves by itself. The one
+// contact kept is the 2D trigger: box colliders that start to overlap send OnTriggerEnter2D.
 using System.Collections.Generic;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -65,6 +67,16 @@ namespace UnityEngine
     {
         public Vector2 size { get; set; } = Vector2.one;
         public Vector2 offset { get; set; }
+
+        /// <summary>The world-space box around the collider, in the xy plane.</summary>
+        internal Rect WorldRect
+        {
+            get
+            {
+                Vector3 p = transform.TransformPoint(offset - size * 0.5f), q = transform.TransformPoint(offset + size * 0.5f);
+                return new Rect(Mathf.Min(p.x, q.x), Mathf.Min(p.y, q.y), Mathf.Abs(q.x - p.x), Mathf.Abs(q.y - p.y));
+            }
+        }
     }
 
     /// <summary>Paths of points; points is path 0.</summary>
@@ -125,5 +137,31 @@ namespace UnityEngine
         /// <summary>There is no physics world, so the box hits nothing.</summary>
         public static RaycastHit2D[] BoxCastAll(Vector2 origin, Vector2 size, float angle, Vector2 direction, float distance) =>
             new RaycastHit2D[0];
+
+        static HashSet<(Collider2D, Collider2D)> _triggerContacts = new HashSet<(Collider2D, Collider2D)>();
+
+        /// <summary>The engine's physics step, once a frame after FixedUpdate in FixedUpdate mode: a
+        /// trigger box and another box, one of them with a Rigidbody2D on it or above it, that overlap now
+        /// and did not in the last step send OnTriggerEnter2D to both objects, each given the other.</summary>
+        internal static void StepTriggers()
+        {
+            var boxes = Engine.Find(typeof(BoxCollider2D), false).Cast<BoxCollider2D>().Where(b => b.enabled).ToList();
+            var contacts = new HashSet<(Collider2D, Collider2D)>();
+            for (int i = 0; i < boxes.Count; i++)
+            {
+                for (int j = i + 1; j < boxes.Count; j++)
+                {
+                    BoxCollider2D a = boxes[i], b = boxes[j];
+                    if (!a.isTrigger && !b.isTrigger) continue;
+                    if (a.GetComponentInParent<Rigidbody2D>() == null && b.GetComponentInParent<Rigidbody2D>() == null) continue;
+                    if (!a.WorldRect.Overlaps(b.WorldRect)) continue;
+                    contacts.Add((a, b));
+                    if (_triggerContacts.Contains((a, b))) continue;
+                    Engine.Message(a.gameObject, "OnTriggerEnter2D", b);
+                    Engine.Message(b.gameObject, "OnTriggerEnter2D", a);
+                }
+            }
+            _triggerContacts = contacts;
+        }
     }
 }

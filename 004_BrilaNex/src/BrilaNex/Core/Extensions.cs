@@ -34,8 +34,13 @@ namespace BrilaNex.Core
             return Random.Range(minMax.x, minMax.y);
         }
 
+        /// <summary>
+        /// A random element, or the default (null) for an empty list, which the puzzle generators
+        /// read as "no move left".
+        /// </summary>
         public static T GetRandomValue<T>(this IList<T> list)
         {
+            if (list.Count == 0) return default;
             return list[Random.Range(0, list.Count)];
         }
 
