@@ -1075,8 +1075,8 @@ public class BoogieWoogieManager : MonoSingleton<BoogieWoogieManager>, IGame
 
     public void RequestReset()
     {
-        // Lowering the seed by one makes the rebuilt level use a different layout than the one
-        // being reset.
+        // CreateLevel derives the seed from the game seed again, so the lowered seed is not used
+        // and the rebuilt level is the same painting.
         _seed--;
         ResetLevel();
     }

@@ -38,24 +38,25 @@ public class GalleriesMenu : MonoBehaviour
         var painting = icon.transform.Find("Painting");
         painting.GetComponent<Image>().sprite = MonoSingleton<GameManager>.instance.GetGameIconForGalleryType(gallery);
 
-        // Picking the gallery that is already active only shows a warning, so the running game is
-        // not reloaded.
-        if (MonoSingleton<GameManager>.instance.ActiveMiniGame.GetGalleryType() == gallery) {
-            painting.GetComponent<MITEVEX.ButtonSWBetter2D>().OnClick.AddListener((btn) => MonoSingleton<GameManager>.instance.ShowPopup(PopupType.OneButtonDoNothing, ScriptLocalization.Popup.ActiveGalleryWarning, null, null, ScriptLocalization.PopupBtn.Ok, ""));
-        } else {
-            // Progress is saved before ActiveMiniGame is cleared and the new gallery loads, so the
-            // current gallery's state is kept.
-            UnityAction yesAction = () => {
-                MonoSingleton<GameManager>.instance.Save();
-                MonoSingleton<GameManager>.instance.ActiveMiniGame = null;
-                MonoSingleton<GameManager>.instance.LoadMiniGame(gallery);
-            };
-            painting.GetComponent<MITEVEX.ButtonSWBetter2D>().OnClick.AddListener((btn) => {
-                var galleryName = MonoSingleton<GameManager>.instance.GetLocalizedGalleryName(gallery);
-                string message = string.Format(ScriptLocalization.Popup.LoadingNewGalleryWarning, galleryName);
-                MonoSingleton<GameManager>.instance.ShowPopup(PopupType.TwoButtonActionAndDoNothing, message, yesAction, null, ScriptLocalization.PopupBtn.Yes, ScriptLocalization.PopupBtn.No);
-            });
-        }
+        // Progress is saved before ActiveMiniGame is cleared and the new gallery loads, so the
+        // current gallery's state is kept.
+        UnityAction yesAction = () => {
+            MonoSingleton<GameManager>.instance.Save();
+            MonoSingleton<GameManager>.instance.ActiveMiniGame = null;
+            MonoSingleton<GameManager>.instance.LoadMiniGame(gallery);
+        };
+        painting.GetComponent<MITEVEX.ButtonSWBetter2D>().OnClick.AddListener((btn) => {
+            // Picking the gallery that is already active only shows a warning, so the running game
+            // is not reloaded. The menu outlives scene loads, so the active gallery is read at the
+            // click; with no mini-game running the front desk is the active one.
+            if ((MonoSingleton<GameManager>.instance.ActiveMiniGame?.GetGalleryType() ?? GalleryType.FrontDesk) == gallery) {
+                MonoSingleton<GameManager>.instance.ShowPopup(PopupType.OneButtonDoNothing, ScriptLocalization.Popup.ActiveGalleryWarning, null, null, ScriptLocalization.PopupBtn.Ok, "");
+                return;
+            }
+            var galleryName = MonoSingleton<GameManager>.instance.GetLocalizedGalleryName(gallery);
+            string message = string.Format(ScriptLocalization.Popup.LoadingNewGalleryWarning, galleryName);
+            MonoSingleton<GameManager>.instance.ShowPopup(PopupType.TwoButtonActionAndDoNothing, message, yesAction, null, ScriptLocalization.PopupBtn.Yes, ScriptLocalization.PopupBtn.No);
+        });
     }
 
     public void UE_GoToEShop() {

@@ -220,6 +220,14 @@ public class GameManager : MonoSingleton<GameManager>
     void Update()
     {
         tijd = Time.time;
+        // The timed demo's clocks run down while their gallery's scene is active.
+        if (_globalGameSettings.IsTimedDemo)
+        {
+            string activeSceneName = SceneManager.GetActiveScene().name;
+            TickTBYBTimer(_tbybTheStyle, activeSceneName, GalleryType.TheStyle);
+            TickTBYBTimer(_tbybBoogieWoogie, activeSceneName, GalleryType.BoogieWoogie);
+            TickTBYBTimer(_tbybNewYorkCity, activeSceneName, GalleryType.NewYorkCity);
+        }
         if (_globalGameSettings.EnableRYST)
 		{
             // Any left click pushes the inactivity deadline forward, even when the click lands on

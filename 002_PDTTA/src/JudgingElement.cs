@@ -79,14 +79,14 @@ public class JudgingElement : MonoBehaviour
         if (_prevScore < 0.7f && score >= 0.7f)
         {
             Bar70.SetActive(true);
-            Bar70.GetComponent<PlaySingleAnimation>().PlayAnimation(NormalBarPassed);
+            StartCoroutine(Bar70.GetComponent<PlaySingleAnimation>().PlayAnimation(NormalBarPassed));
             var bar70SFX = new EventReference { Guid = FMOD.GUID.Parse(RedTreeManager.instance.bar70SFX) };
             RuntimeManager.PlayOneShot(bar70SFX);
         }
         else if (_prevScore < 0.9f && score >= 0.9f)
         {
             Bar90.SetActive(true);
-            Bar90.GetComponent<PlaySingleAnimation>().PlayAnimation(NormalBarPassed);
+            StartCoroutine(Bar90.GetComponent<PlaySingleAnimation>().PlayAnimation(NormalBarPassed));
             var bar90SFX = new EventReference { Guid = FMOD.GUID.Parse(RedTreeManager.instance.bar90SFX) };
             RuntimeManager.PlayOneShot(bar90SFX);
         }
@@ -102,7 +102,7 @@ public class JudgingElement : MonoBehaviour
         if (Score == 10)
         {
             Bar100.SetActive(true);
-            Bar100.GetComponent<PlaySingleAnimation>().PlayAnimation(BarCompleted);
+            StartCoroutine(Bar100.GetComponent<PlaySingleAnimation>().PlayAnimation(BarCompleted));
             var bar100SFX = new EventReference { Guid = FMOD.GUID.Parse(RedTreeManager.instance.bar100SFX) };
             RuntimeManager.PlayOneShot(bar100SFX);
         }

@@ -100,10 +100,11 @@ public class MalevichPainting : MonoBehaviour
             {
                 if (Shapes[i] != null)
                 {
-                    // Destroys the parent, so each shape's whole generated group goes with it.
-                    DestroyImmediate(Shapes[i].transform.parent.gameObject);
+                    // Destroys the group root, so each shape's whole generated group goes with it.
+                    DestroyImmediate(Shapes[i].transform.root.gameObject);
                 }
             }
+            Shapes.Clear();
             PartitioningPartsThatHaveShapes.Clear();
             int ShapesToGenerate = details.NrOfShapes;
 
@@ -115,9 +116,16 @@ public class MalevichPainting : MonoBehaviour
                 GameObject generatedGroup = item.GenerateGroup(shapedata);
                 foreach (Transform child in generatedGroup.transform)
                 {
-                    // Shapes is appended to without being cleared, so destroyed entries from
-                    // earlier runs stay in the list as null.
-                    Shapes.Add(child.gameObject);
+                    // Each shape sits under its own rotation parent; it gets a black front and a
+                    // back material for its memory colour, and its clicks go to the manager.
+                    GameObject shape = child.GetChild(0).gameObject;
+                    shape.GetComponent<MeshRenderer>().materials = new Material[]
+                    {
+                        new Material(SuprematismManager.instance.UseMaterial) { color = SuprematismManager.instance.Black },
+                        new Material(SuprematismManager.instance.UseMaterial)
+                    };
+                    shape.AddComponent<ButtonSW>().OnButtonClick += SuprematismManager.instance.OnShapeClicked;
+                    Shapes.Add(shape);
                 }
             }
 

@@ -66,10 +66,12 @@ public class NYCPoemOverlay : MonoBehaviour
 	{
 		enabled = true;
 		_callbackOnContinuePressed = callbackOnContinuePressed;
+		// The overlay is shown before the coroutine starts, since a coroutine cannot start on the
+		// object that Hide deactivated.
+		_poemOverlayCanvas.gameObject.SetActiveCheckCanvasDisplay(true);
 		// The coroutine clears _canContinue at once, so keys are ignored until the newest word has
 		// faded in.
 		StartCoroutine(RecreatePoemTillCoroutine(levelIndex));
-		_poemOverlayCanvas.gameObject.SetActiveCheckCanvasDisplay(true);
 		// Make the canvas group invisible first, then trigger visibility tween for later.
 		_poemOverlayCanvas.GetComponent<CanvasGroup>().alpha = 0;
 		_poemOverlayCanvas.GetComponent<CanvasGroup>().

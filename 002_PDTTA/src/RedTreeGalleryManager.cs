@@ -112,8 +112,7 @@ public class RedTreeGalleryManager : MonoBehaviour
 
   public void AddNewPaintingIconWithImage(int levelIndex, string title, Sprite image)
   {
-    // The icon is moved to levelIndex+1, ahead of the trailing filler and any later icons.
-    CreateLockedLevelIcon(levelIndex).transform.SetSiblingIndex(levelIndex + 1);
+    // The gallery already holds a locked icon for every painting, so this one is uncovered.
     UncoverPainting(levelIndex, title, image);
   }
 
@@ -303,8 +302,8 @@ public class RedTreeGalleryManager : MonoBehaviour
     UIWrapper.DoubleAuctionBtn.gameObject.SetActive(show);
     UIWrapper.TripleAuctionBtn.gameObject.SetActive(show);
 
-    UIWrapper.DoubleAuctionBtn.GetComponentInChildren<ButtonSWBetter2D>().interactable = show;
-    UIWrapper.TripleAuctionBtn.GetComponentInChildren<ButtonSWBetter2D>().interactable = show;
+    UIWrapper.DoubleAuctionBtn.GetComponentInChildren<ButtonSWBetter2D>(true).interactable = show;
+    UIWrapper.TripleAuctionBtn.GetComponentInChildren<ButtonSWBetter2D>(true).interactable = show;
 
     if (show)
     {

@@ -61,6 +61,7 @@ public class RedTreeManager: MonoSingleton<RedTreeManager>, IGame
 
   [Header("Gameplay (Assignments)")]
   public string DrawAssignmentsGoogleSheetId;
+  public string PictionaryWordUrl = "www.wordrawapp.com/getword.php?e=true&m=false&h=false&_=7000";
 
   string pictionaryWordsFilePath = "/PictionaryData/thetreepictionarywords.txt";
 
@@ -819,7 +820,7 @@ public class RedTreeManager: MonoSingleton<RedTreeManager>, IGame
 
   public static UnityWebRequest Import_Google_CreateWWWcall(bool ForceUpdate, bool justCheck)
   {
-    string url = "www.wordrawapp.com/getword.php?e=true&m=false&h=false&_=7000";
+    string url = MonoSingleton<RedTreeManager>.instance.PictionaryWordUrl;
 
     UnityWebRequest www = UnityWebRequest.Get(url);
     www.SendWebRequest();

@@ -145,20 +145,24 @@ namespace UnityEngine
         /// and did not in the last step send OnTriggerEnter2D to both objects, each given the other.</summary>
         internal static void StepTriggers()
         {
-            var boxes = Engine.Find(typeof(BoxCollider2D), false).Cast<BoxCollider2D>().Where(b => b.enabled).ToList();
+            var boxes = Engine.Find(typeof(BoxCollider2D), false).Cast<BoxCollider2D>().Where(b => b.enabled)
+                .Select(b => (box: b, body: b.GetComponentInParent<Rigidbody2D>() != null)).ToList();
             var contacts = new HashSet<(Collider2D, Collider2D)>();
-            for (int i = 0; i < boxes.Count; i++)
+            if (boxes.Any(b => b.body))
             {
-                for (int j = i + 1; j < boxes.Count; j++)
+                var rects = boxes.Select(b => b.box.WorldRect).ToList();
+                for (int i = 0; i < boxes.Count; i++)
                 {
-                    BoxCollider2D a = boxes[i], b = boxes[j];
-                    if (!a.isTrigger && !b.isTrigger) continue;
-                    if (a.GetComponentInParent<Rigidbody2D>() == null && b.GetComponentInParent<Rigidbody2D>() == null) continue;
-                    if (!a.WorldRect.Overlaps(b.WorldRect)) continue;
-                    contacts.Add((a, b));
-                    if (_triggerContacts.Contains((a, b))) continue;
-                    Engine.Message(a.gameObject, "OnTriggerEnter2D", b);
-                    Engine.Message(b.gameObject, "OnTriggerEnter2D", a);
+                    for (int j = i + 1; j < boxes.Count; j++)
+                    {
+                        var (a, aBody) = boxes[i];
+                        var (b, bBody) = boxes[j];
+                        if (!a.isTrigger && !b.isTrigger || !aBody && !bBody || !rects[i].Overlaps(rects[j])) continue;
+                        contacts.Add((a, b));
+                        if (_triggerContacts.Contains((a, b))) continue;
+                        Engine.Message(a.gameObject, "OnTriggerEnter2D", b);
+                        Engine.Message(b.gameObject, "OnTriggerEnter2D", a);
+                    }
                 }
             }
             _triggerContacts = contacts;
