@@ -90,7 +90,8 @@ namespace GameStart
                 ("BoogieWoogie", new SceneReference("BoogieWoogie")),
                 ("NYC", new SceneReference("NewYorkCity")));
 
-            Kit.Go("CommandDataDrivenExecuter").AddComponent<CommandDataDrivenExecuter>();
+            // Its own Awake replaces the singleton's, so it is kept across scene loads by riding along.
+            Kit.Go("CommandDataDrivenExecuter", root.transform).AddComponent<CommandDataDrivenExecuter>();
             var devices = Add<InputSystemDeviceChangedListenerLegacy>(Kit.Go("InputDevices"));
             Kit.Wire(devices.OnInputTypeChanged, gameManager.OnInputDeviceChanged);
             Add<MailChimpManager>(Kit.Go("MailChimpManager"), ("_serviceUrl", NewsletterServiceUrl));
