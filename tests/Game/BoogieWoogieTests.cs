@@ -52,16 +52,6 @@ namespace Tests.Game
 
         /// <summary>An example input of the start, in 002_PDTTA/Input of this source tree (found
         /// from this file, or above the test binaries).</summary>
-        static string InputFile(string name, [CallerFilePath] string source = "")
-        {
-            string path = Path.Combine(Path.GetDirectoryName(source) ?? "", "..", "..", "002_PDTTA", "Input", name);
-            for (var dir = new DirectoryInfo(AppContext.BaseDirectory); !File.Exists(path) && dir != null; dir = dir.Parent)
-            {
-                path = Path.Combine(dir.FullName, "002_PDTTA", "Input", name);
-            }
-            return File.ReadAllText(path);
-        }
-
         // ---- the jobs, from the start ---------------------------------------------------------
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Runtime.CompilerServices;
 using UnityEngine;
 
 namespace Tests.Game
@@ -25,6 +26,10 @@ namespace Tests.Game
             Program.Run(scene, new StringReader(input));
             return Log.ToString();
         }
+
+        /// <summary>An example input of the start, from 002_PDTTA/Input.</summary>
+        protected static string InputFile(string name, [CallerFilePath] string here = "") =>
+            File.ReadAllText(Path.Combine(Path.GetDirectoryName(here), "..", "..", "002_PDTTA", "Input", name));
 
         protected string SaveFile(string relativePath) => File.ReadAllText(Path.Combine(DataPath, relativePath));
 

@@ -25,9 +25,6 @@ namespace Tests.Game
         static Vector2Int PlayerCell => Grid.GetCellCoord(Player.CurrentCellIndex);
         static int LettersLeft(NYCLevelGrid grid) => grid.Visual.transform.Find("Pickups").childCount;
 
-        static string ExampleInput([CallerFilePath] string here = "") =>
-            File.ReadAllText(Path.Combine(Path.GetDirectoryName(here), "..", "..", "002_PDTTA", "Input", "NewYorkCity.txt"));
-
         /// <summary>One slide: the key, then frames until the player stands still.</summary>
         static void Press(KeyCode key)
         {
@@ -208,7 +205,7 @@ namespace Tests.Game
         [Fact]
         public void TheExampleWalksTheFirstLevelQuittingSavesAndANewRunResumes()
         {
-            string log = Play("NewYorkCity", ExampleInput());
+            string log = Play("NewYorkCity", InputFile("NewYorkCity.txt"));
             Assert.Contains("texts: v.1.0 | NYC level 1: player (1,4), letters 0/3 ___\n> key RightArrow", log.Replace("\r", ""));
             Assert.Contains("[NYC] words complete", log);
             Assert.Contains("[NYC] player at (8,4) (the exit) on level 1, letters 3/3 NEW", log);

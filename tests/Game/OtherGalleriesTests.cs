@@ -30,9 +30,6 @@ namespace Tests.Game
         static RedTreeManager Tree => MonoSingleton<RedTreeManager>.instance;
 
         /// <summary>An input file of 002_PDTTA/Input, found from this source file.</summary>
-        static string InputFile(string name, [CallerFilePath] string here = "") =>
-            File.ReadAllText(Path.Combine(Path.GetDirectoryName(here), "..", "..", "002_PDTTA", "Input", name));
-
         static string Shown(MoneyField field) => Kit.Get<TextMeshProUGUI>(field, "Value").text;
 
         static void Click(GameObject target)

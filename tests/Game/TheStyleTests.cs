@@ -59,9 +59,6 @@ namespace Tests.Game
         }
 
         /// <summary>An example input of 002_PDTTA/Input, found from this source file.</summary>
-        static string InputFile(string name, [CallerFilePath] string here = "") =>
-            File.ReadAllText(Path.Combine(Path.GetDirectoryName(here), "..", "..", "002_PDTTA", "Input", name));
-
         // ---- the jobs, from the start ---------------------------------------------------------
 
         [Fact]
