@@ -149,13 +149,7 @@ public static class MeshHelpers
             0, 3, 2,
         };
 
-        Mesh mesh = new Mesh();
-        mesh.vertices = vertices;
-        mesh.triangles = triangles;
-        mesh.uv = BoundingBoxUVs(vertices);
-        mesh.normals = new[] { Vector3.back, Vector3.back, Vector3.back, Vector3.back };
-        mesh.RecalculateBounds();
-        return mesh;
+        return FourPointMesh(vertices, triangles);
     }
 
     /// <summary>
@@ -207,6 +201,14 @@ public static class MeshHelpers
 
         int[] triangles = { 0, 1, 2, 0, 2, 3 };
 
+        return FourPointMesh(vertices, triangles);
+    }
+
+    /// <summary>
+    /// A flat four-vertex mesh facing -z, with uvs from its bounding box.
+    /// </summary>
+    private static Mesh FourPointMesh(Vector3[] vertices, int[] triangles)
+    {
         Mesh mesh = new Mesh();
         mesh.vertices = vertices;
         mesh.triangles = triangles;
