@@ -2,16 +2,21 @@
 // the game loads, creates the objects that persist from the first scene, loads the named scene through
 // SceneManager, then runs frames, applying one line of player input from standard input per frame:
 //   key <KeyCode>   press a key            mouse <button>   press a mouse button
-//   click <name>    click an active object (a path like Parent/Child works too)
+//   click <name>    click an active object (a path like Parent/Child works too; name[n] is the n-th of that name)
+//   drag <name> <x,y> <x,y>...   press on the object at the first point, move through the others a frame
+//                   each, release (world units of the main camera)
+//   type <name> = <text>   type the text into the input field and press Enter
 //   wait <frames>   run that many frames   look             print what can be clicked and the texts on show
 //   quit            stop
 // At the end of input it quits the application, so OnApplicationQuit saves as the game does.
 // Saves go to the data folder: the PERSISTENT_DATA_PATH variable, else ./PersistentData.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using GameStart;
 using TMPro;
 using UnityEngine;
@@ -54,7 +59,8 @@ public static class Program
         Engine.Frames(2);
     }
 
-    static void Apply(string line)
+    /// <summary>Applies one line of player input.</summary>
+    internal static void Apply(string line)
     {
         string[] parts = line.Split(new[] { ' ' }, 2);
         string arg = parts.Length > 1 ? parts[1].Trim() : "";
@@ -69,9 +75,34 @@ public static class Program
                 Engine.Frame();
                 break;
             case "click":
-                GameObject target = GameObject.Find(arg);
-                if (target == null) Console.WriteLine($"(no active object named '{arg}')");
-                else Engine.Click(target);
+                GameObject target = Find(arg);
+                if (target != null) Engine.Click(target);
+                Engine.Frame();
+                break;
+            case "drag":
+                string[] words = arg.Split(' ');
+                int first = words.Length;
+                while (first > 1 && Regex.IsMatch(words[first - 1], @"^-?[\d.]+,-?[\d.]+$")) first--;
+                Vector3[] points = words.Skip(first).Select(w => w.Split(',')).Select(xy => new Vector3(
+                    float.Parse(xy[0], CultureInfo.InvariantCulture), float.Parse(xy[1], CultureInfo.InvariantCulture), 0)).ToArray();
+                if (points.Length == 0) Console.WriteLine("(a drag needs at least one point)");
+                else if ((target = Find(string.Join(" ", words.Take(first)))) != null)
+                {
+                    Engine.PointerDown(target, points[0]);
+                    foreach (Vector3 point in points.Skip(1))
+                    {
+                        Engine.Frame();
+                        Engine.PointerMove(point);
+                    }
+                    Engine.Frame();
+                    Engine.PointerUp();
+                }
+                Engine.Frame();
+                break;
+            case "type":
+                string[] field = arg.Split(new[] { " = " }, 2, StringSplitOptions.None);
+                if (field.Length < 2) Console.WriteLine("(type <name> = <text>)");
+                else if ((target = Find(field[0].Trim())) != null) Engine.TypeInto(target, field[1]);
                 Engine.Frame();
                 break;
             case "wait":
@@ -86,12 +117,33 @@ public static class Program
         }
     }
 
-    /// <summary>The stand-in for a glance at the screen: the active objects that take a click, and
-    /// the texts on show.</summary>
+    /// <summary>The active object of a name or path from the root; with [n] after it the n-th of
+    /// several, in the order that look lists them.</summary>
+    static GameObject Find(string arg)
+    {
+        Match numbered = Regex.Match(arg, @"^(.*)\[(\d+)\]$");
+        string name = numbered.Success ? numbered.Groups[1].Value : arg;
+        int n = numbered.Success ? int.Parse(numbered.Groups[2].Value) : 1;
+        GameObject found = Active().Where(g => name.Contains("/") ? Path(g) == name.TrimStart('/') : g.name == name)
+            .Skip(n - 1).FirstOrDefault();
+        if (found == null) Console.WriteLine($"(no active object named '{arg}')");
+        return found;
+    }
+
+    static List<GameObject> Active() => Resources.FindObjectsOfTypeAll<GameObject>().Where(g => g.activeInHierarchy).ToList();
+
+    /// <summary>The stand-in for a glance at the screen: the active objects that take a click (with
+    /// [n] where several share a path), and the texts on show.</summary>
     static void Look()
     {
-        var active = Resources.FindObjectsOfTypeAll<GameObject>().Where(g => g.activeInHierarchy).ToList();
-        var clickable = active.Where(TakesClick).Select(Path).ToList();
+        var active = Active();
+        var paths = active.Select(Path).ToList();
+        var clickable = active.Where(TakesClick).Select(g =>
+        {
+            string path = Path(g);
+            int index = active.Where(o => Path(o) == path).ToList().IndexOf(g);
+            return paths.Count(p => p == path) > 1 ? $"{path}[{index + 1}]" : path;
+        }).ToList();
         var texts = active.SelectMany(g => g.GetComponents<TMP_Text>().Where(t => t.enabled).Select(t => t.text)
                 .Concat(g.GetComponents<Text>().Where(t => t.enabled).Select(t => t.text)))
             .Where(t => !string.IsNullOrWhiteSpace(t)).ToList();
@@ -102,10 +154,12 @@ public static class Program
 
     static bool TakesClick(GameObject go)
     {
+        if (!Engine.Hit(go)) return false;
         foreach (var component in go.GetComponents<MonoBehaviour>())
         {
             if (!component.enabled) continue;
             if (component is Selectable selectable && !selectable.interactable) continue;
+            if (component is InputField || component is TMP_InputField) return true;
             if (component is IPointerClickHandler || component is IPointerDownHandler) return true;
             MethodInfo m = component.GetType().GetMethod("OnMouseUpAsButton",
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic) ??

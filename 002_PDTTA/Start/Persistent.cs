@@ -246,7 +246,8 @@ namespace GameStart
 
             RectTransform paintings = (RectTransform)Panel("Paintings", panel).transform;
             // What a scene's own UI would take with it when the next scene loads: the strip of the
-            // last gallery's paintings (the new gallery then loads its own) and an open popup.
+            // last gallery's paintings (the new gallery then loads its own), an open popup and the open menu.
+            GalleryMenuUI menu = null;
             UnityAction<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.LoadSceneMode> leaveScene = null;
             leaveScene = (scene, mode) =>
             {
@@ -257,6 +258,7 @@ namespace GameStart
                 }
                 paintings.DestroyAllChildren();
                 popup.SetActive(false);
+                menu.HideMenu(animated: false);
             };
             UnityEngine.SceneManagement.SceneManager.sceneLoaded += leaveScene;
             strip = Add<MyScroll>(Panel("Progression", panel), ("m_Content", paintings), ("m_Vertical", false));
@@ -270,7 +272,7 @@ namespace GameStart
             GameObject subscribe = Panel("Subscribe", panel, false);
             creditsCanvas = credits.transform;
 
-            var menu = Add<GalleryMenuUI>(Kit.Go("GalleryMenu", ui),
+            menu = Add<GalleryMenuUI>(Kit.Go("GalleryMenu", ui),
                 ("_showMenuButton", show), ("_hideMenuButton", hide),
                 ("_nextPaintingBtn", next), ("_prevPaintingBtn", prev),
                 ("_paintingContainer", paintings), ("_scrollView", strip),

@@ -1,6 +1,6 @@
 // Stand-in for Unity's UnityEngine.Debug: the log goes to standard output (warnings and errors with a
-// prefix) unless unityLogger.logEnabled is off; the draw calls draw nothing. This is a development
-// build, so isDebugBuild is true.
+// prefix) unless unityLogger.logEnabled is off; the draw calls draw nothing. The start plays a release
+// player, so isDebugBuild is false.
 using System;
 
 namespace UnityEngine
@@ -8,7 +8,7 @@ namespace UnityEngine
     public static class Debug
     {
         public static readonly Logger unityLogger = new Logger();
-        public static bool isDebugBuild => true;
+        public static bool isDebugBuild => false;
 
         static void Write(string prefix, object message)
         {

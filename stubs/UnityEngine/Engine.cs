@@ -106,6 +106,57 @@ namespace UnityEngine
             DeliverClick(target);
         });
 
+        /// <summary>The left button goes down on the object in the next frame with the pointer at a
+        /// point (world units of the main camera), and stays held: pointer down reaches its handlers,
+        /// OnMouseDown its scripts.</summary>
+        public static void PointerDown(GameObject target, Vector3 point) => _input.Enqueue(() =>
+        {
+            MovePointer(point);
+            Input.Hold(KeyCode.Mouse0);
+            PointerEventData data = PointAt(target);
+            _overUIUntil = int.MaxValue;
+            if (data == null) return;
+            _pressed = (target, data);
+            foreach (var h in Handlers<IPointerDownHandler>(target)) h.OnPointerDown(data);
+            foreach (MonoBehaviour b in target.GetComponents<MonoBehaviour>()) Call(b, "OnMouseDown");
+        });
+
+        /// <summary>The pointer moves to a point (world units of the main camera) in the next frame.</summary>
+        public static void PointerMove(Vector3 point) => _input.Enqueue(() => MovePointer(point));
+
+        /// <summary>The held left button comes up in the next frame: pointer up reaches the pressed
+        /// object's handlers, OnMouseUp its scripts; a drag is no click.</summary>
+        public static void PointerUp() => _input.Enqueue(() =>
+        {
+            Input.Release(KeyCode.Mouse0);
+            _overUIUntil = Time.frameCount;
+            var (target, data) = _pressed;
+            _pressed = default;
+            if (target == null || !target.activeInHierarchy) return;
+            foreach (var h in Handlers<IPointerUpHandler>(target)) h.OnPointerUp(data);
+            foreach (MonoBehaviour b in target.GetComponents<MonoBehaviour>()) Call(b, "OnMouseUp");
+        });
+
+        /// <summary>Types text into an input field in the next frame, as a player who selects it,
+        /// types and presses Enter: the text is set and the field's end of editing raised.</summary>
+        public static void TypeInto(GameObject field, string text) => _input.Enqueue(() =>
+        {
+            if (PointAt(field) == null) return;
+            if (field.GetComponent<UI.InputField>() is UI.InputField input)
+            {
+                input.text = text;
+                input.onEndEdit.Invoke(text);
+            }
+            else if (field.GetComponent<TMPro.TMP_InputField>() is TMPro.TMP_InputField tmp) tmp.text = text;
+            else Debug.LogWarning("type: the object has no input field");
+        });
+
+        static void MovePointer(Vector3 point)
+        {
+            Vector3 screen = Camera.main != null ? Camera.main.WorldToScreenPoint(point) : point;
+            Input.mousePosition = new Vector3(screen.x, screen.y, 0);
+        }
+
         /// <summary>Quits as the player does: OnApplicationQuit to every active script, then every
         /// object is destroyed; the engine is left empty for the next run.</summary>
         public static void Quit() => RunOnMainContext(() =>
@@ -137,6 +188,9 @@ namespace UnityEngine
             _input.Clear();
             _sceneToLoad = null;
             _hovered = null;
+            _pressed = default;
+            _overUIUntil = 0;
+            EventSystem.PointerOverUI = false;
             _activeScene = new Scene("", -1, 0);
             Input.Reset();
             Time.Reset();
@@ -164,7 +218,7 @@ namespace UnityEngine
         {
             Time.Advance();
             Input.BeginFrame();
-            EventSystem.PointerOverUI = false;
+            if (Time.frameCount > _overUIUntil) EventSystem.PointerOverUI = false;
             if (_sceneToLoad.HasValue && (_sceneToLoad.Value.op == null || _sceneToLoad.Value.op.allowSceneActivation))
             {
                 var (name, mode, op) = _sceneToLoad.Value;
@@ -661,12 +715,54 @@ namespace UnityEngine
         /// <summary>The object the pointer is over since the last click.</summary>
         static GameObject _hovered;
 
+        /// <summary>The last frame in which the game can read the last click's press or release.</summary>
+        static int _overUIUntil;
+
+        /// <summary>Whether a pointer on the object hits it, as the raycasters have it: a disabled
+        /// collider, or a graphic that is off or no raycast target, is not hit. An object with none of
+        /// these is taken as hit.</summary>
+        public static bool Hit(GameObject go)
+        {
+            Component[] parts = go.GetComponents<Component>()
+                .Where(c => c is Collider || c is Collider2D || c is UI.Graphic).ToArray();
+            return parts.Length == 0 || parts.Any(c => c is Collider || (c is Collider2D collider && collider.enabled) ||
+                                                       (c is UI.Graphic g && g.enabled && g.raycastTarget));
+        }
+
+        /// <summary>The object and pointer of a press that is still held.</summary>
+        static (GameObject, PointerEventData) _pressed;
+
         static void DeliverClick(GameObject target)
+        {
+            PointerEventData data = PointAt(target);
+            if (data == null) return;
+            foreach (var h in Handlers<IPointerDownHandler>(target)) h.OnPointerDown(data);
+            foreach (var h in Handlers<IPointerUpHandler>(target)) h.OnPointerUp(data);
+            foreach (var h in Handlers<IPointerClickHandler>(target)) h.OnPointerClick(data);
+            foreach (MonoBehaviour b in target.GetComponents<MonoBehaviour>())
+            {
+                Call(b, "OnMouseDown");
+                Call(b, "OnMouseUp");
+                Call(b, "OnMouseUpAsButton");
+            }
+        }
+
+        /// <summary>The pointer goes onto the object, if it is active and hit: it counts as over UI for
+        /// the frames in which the game can read the press or its release, leaves the object it was
+        /// over and enters this one.</summary>
+        static PointerEventData PointAt(GameObject target)
         {
             if (target == null || !target.activeInHierarchy)
             {
-                Debug.LogWarning("click: the object is not active");
-                return;
+                Debug.LogWarning("pointer: the object is not active");
+                return null;
+            }
+            _overUIUntil = Time.frameCount + 1;
+            if (!Hit(target))
+            {
+                EventSystem.PointerOverUI = false;
+                Debug.LogWarning("pointer: the object takes no click (its collider or graphic is off)");
+                return null;
             }
             EventSystem.PointerOverUI = target.transform is RectTransform;
             var data = new PointerEventData(EventSystem.current)
@@ -684,15 +780,7 @@ namespace UnityEngine
                 foreach (var h in Handlers<IPointerEnterHandler>(target)) h.OnPointerEnter(data);
                 _hovered = target;
             }
-            foreach (var h in Handlers<IPointerDownHandler>(target)) h.OnPointerDown(data);
-            foreach (var h in Handlers<IPointerUpHandler>(target)) h.OnPointerUp(data);
-            foreach (var h in Handlers<IPointerClickHandler>(target)) h.OnPointerClick(data);
-            foreach (MonoBehaviour b in target.GetComponents<MonoBehaviour>())
-            {
-                Call(b, "OnMouseDown");
-                Call(b, "OnMouseUp");
-                Call(b, "OnMouseUpAsButton");
-            }
+            return data;
         }
 
         /// <summary>As the event system does: every enabled handler on the nearest object (the

@@ -1,6 +1,7 @@
 // Stand-in for Unity's UnityEngine.Input: keys and mouse buttons pressed through the engine stand-in's
 // entry (Engine.Key, Engine.Mouse, Engine.Click) are down and held in that frame and up in the next;
-// the axes follow the arrow and WASD keys. There is no touch screen.
+// a button held through Engine.PointerDown stays held until Engine.PointerUp, and the pointer moves
+// with Engine.PointerMove. The axes follow the arrow and WASD keys. There is no touch screen.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -10,6 +11,7 @@ namespace UnityEngine
         static readonly HashSet<KeyCode> _down = new HashSet<KeyCode>();
         static readonly HashSet<KeyCode> _held = new HashSet<KeyCode>();
         static readonly HashSet<KeyCode> _up = new HashSet<KeyCode>();
+        static readonly HashSet<KeyCode> _holding = new HashSet<KeyCode>();
 
         public static Vector3 mousePosition { get; internal set; } = new Vector3(Screen.width / 2f, Screen.height / 2f, 0);
         public static Vector2 mouseScrollDelta => Vector2.zero;
@@ -26,16 +28,35 @@ namespace UnityEngine
             _held.Add(key);
         }
 
+        /// <summary>Down this frame and held in the next ones until released.</summary>
+        internal static void Hold(KeyCode key)
+        {
+            Press(key);
+            _holding.Add(key);
+        }
+
+        /// <summary>Up this frame.</summary>
+        internal static void Release(KeyCode key)
+        {
+            _holding.Remove(key);
+            _held.Remove(key);
+            _up.Add(key);
+        }
+
         internal static void BeginFrame()
         {
             _up.Clear();
             _up.UnionWith(_held);
+            _up.ExceptWith(_holding);
             _down.Clear();
             _held.Clear();
+            _held.UnionWith(_holding);
         }
 
         internal static void Reset()
         {
+            _holding.Clear();
+            mousePosition = new Vector3(Screen.width / 2f, Screen.height / 2f, 0);
             _down.Clear();
             _held.Clear();
             _up.Clear();

@@ -157,17 +157,9 @@ namespace Tests.Game
 
         // ---- the red tree --------------------------------------------------------------------
 
-        /// <summary>A stroke on the drawing area: the press starts the line at the pointer, the moves
-        /// go through the line's own update (the start has no pointer moves), the release comes with
-        /// the next frame.</summary>
-        static void Stroke(params Vector2[] moves)
-        {
-            Click(GameObject.Find("DrawingArea"));
-            Line line = MonoSingleton<LineCreator>.instance.activeLine;
-            Assert.NotNull(line);
-            foreach (Vector2 move in moves) line.UpdateLine(move);
-            Engine.Frame();
-        }
+        /// <summary>A stroke on the drawing area through the start's drag input: press at the first
+        /// point, move through the others, release.</summary>
+        static void Stroke(string points) => Program.Apply("drag DrawingArea " + points);
 
         /// <summary>Frames until the tree is grown and judged and the keep button is offered.</summary>
         static void AwaitJudging()
@@ -178,10 +170,29 @@ namespace Tests.Game
 
         static void DrawAndKeep()
         {
-            Stroke(new Vector2(0.3f, 1f), new Vector2(0.5f, 2f), new Vector2(0.4f, 3f));
+            Stroke("0.3,1 0.5,2 0.4,3");
             AwaitJudging();
             Click(Tree.KeepPaintingBtn.gameObject);
+            // a release player asks for the artist name before the first snapshot
+            if (GameObject.Find("InputField") != null) Program.Apply("type InputField = Ada");
             Engine.Frames(40);
+        }
+
+        [Fact]
+        public void FromTheStartATreeIsDrawnJudgedKeptAndSoldAtTheAuction()
+        {
+            string round = Play("Tree", InputFile("Tree.txt"));
+            Assert.Contains("texts: v.1.0 | What a tree! |", round);
+            Assert.Contains("What's your artist name?", round);
+            Assert.Contains("by <b>Ada</b> | 1", round);
+            Assert.DoesNotContain("Exception", round);
+
+            string auction = Play("Tree", InputFile("TreeAuction.txt")).Substring(round.Length);
+            Assert.Matches("by <b>Ada</b> \\| SOLD \\| 1 \\| .*by <b>Ada</b> \\| SOLD \\| 2", auction);
+            string earned = auction.Split("Earned | ")[1].Split(' ')[0];
+            Assert.Matches($"texts: v.1.0 \\| Draw \\w+ \\| Draw it in one line \\| Money \\| {earned} \\|", auction);
+            Assert.Contains($"\"value\": {earned}", SaveFile("SaveData/TheRedTree/SaveData.es3").Split("ArtAuctionCurrency")[1]);
+            Assert.Contains("texts: v.1.0 | Already at this gallery", auction);
         }
 
         [Fact]
@@ -191,7 +202,7 @@ namespace Tests.Game
             Engine.Frames(2);
             Assert.Equal("Draw " + Tree.CurrentAssignment, GameObject.Find("WhatToDraw").GetComponent<TMP_Text>().text);
 
-            Stroke(new Vector2(0.3f, 1f), new Vector2(0.5f, 2f), new Vector2(0.4f, 3f));
+            Stroke("0.3,1 0.5,2 0.4,3");
             AwaitJudging();
             MeshFilter[] branches = GameObject.Find("Branches").GetComponentsInChildren<MeshFilter>();
             Assert.True(branches.Length >= 2, "a trunk and offspring branches");
@@ -206,11 +217,15 @@ namespace Tests.Game
             string word = Tree.CurrentAssignment;
             Click(Tree.KeepPaintingBtn.gameObject);
             Engine.Frames(40);
+            // no snapshot until the artist has a name
+            Assert.Equal("What's your artist name?", GameObject.Find("Message").GetComponent<TMP_Text>().text);
+            Program.Apply("type InputField = Ada");
+            Engine.Frames(40);
             Assert.Equal(1, Tree.GetCurrentAuctionData().PaintingsCompleted);
             Assert.True(File.Exists(Path.Combine(DataPath, "SaveData", "TheRedTree", "ArtAuctionGalleryImage_0_0.png")));
             var first = GameObject.Find("PaintingContainer").transform.GetChild(1).GetComponent<PaintingLocalData>();
             Assert.False(first.Cover.activeSelf);
-            Assert.Contains(word.ToUpperInvariant(), first.PaintingTitleText.text);
+            Assert.Contains(word.ToUpperInvariant() + "</b><line-height=100%><br><size=70%>by <b>Ada</b>", first.PaintingTitleText.text);
             // the next painting is asked for, and its tree is not grown yet
             Assert.True(GameObject.Find("WhatToDraw").activeInHierarchy);
             Assert.Empty(GameObject.Find("Branches").GetComponentsInChildren<MeshFilter>());
@@ -219,10 +234,6 @@ namespace Tests.Game
         [Fact]
         public void AStrokeOfOnePointGrowsNoTreeAndTheLevelStartsOver()
         {
-            string log = Play("Tree", InputFile("Tree.txt"));
-            Assert.Contains("texts: v.1.0 | Already at this gallery", log);
-            Assert.DoesNotContain("Exception", log);
-
             Program.Boot("Tree");
             Engine.Frames(2);
             Click(GameObject.Find("DrawingArea"));
@@ -241,7 +252,7 @@ namespace Tests.Game
             Engine.Frames(2);
             DrawAndKeep();
             // the second painting may be redone: the same painting is asked for again
-            Stroke(new Vector2(-0.3f, 1f), new Vector2(-0.5f, 2f));
+            Stroke("-0.3,1 -0.5,2");
             AwaitJudging();
             Assert.True(Tree.RedoLevelBtn.gameObject.activeInHierarchy);
             string word = Tree.CurrentAssignment;
@@ -258,7 +269,7 @@ namespace Tests.Game
             Engine.Frames(3);
             var paintings = Object.FindObjectsOfType<PaintingLocalData>();
             Assert.Equal(2, paintings.Length);
-            Assert.All(paintings, p => Assert.Contains("Your Name", p.PaintingTitleText.text));
+            Assert.All(paintings, p => Assert.Contains("by <b>Ada</b>", p.PaintingTitleText.text));
             SellPainting[] sales = paintings.Select(p => p.SellBtn.GetComponent<SellPainting>()).ToArray();
             Assert.All(sales, s => Assert.True(s.Gambling));
 
