@@ -76,13 +76,13 @@ namespace Tests.Game
         {
             string log = Play("Title", "wait 3\nlook\n" + string.Concat(Enumerable.Repeat("mouse 0\nwait 30\n", 4)) + "look\n");
 
-            Assert.Contains("texts: v.1.0 | Please, | Touch | The | Artwork", log);
+            Assert.Contains("texts: v.1.0 | Lines, | Planes | And | Colours", log);
             Assert.Contains("scene: FrontDesk", log);
         }
 
         [Theory]
-        [InlineData("English", new[] { "Please,", "Touch", "The", "Artwork" }, 1)]
-        [InlineData("Hebrew", new[] { "בבקשה,", "געו", "ביצירה" }, -1)]
+        [InlineData("English", new[] { "Lines,", "Planes", "And", "Colours" }, 1)]
+        [InlineData("Hebrew", new[] { "קווים,", "משטחים", "וצבעים" }, -1)]
         public void TheIntroRoomsAreTheTitleWordsInReadingOrder(string language, string[] words, int direction)
         {
             Program.Boot("FrontDesk");
@@ -112,7 +112,7 @@ namespace Tests.Game
 
             Assert.Equal(-400f, carousel.GetComponent<RectTransform>().anchoredPosition.x, 1);
             Assert.Equal("", Live<Yarn.Unity.InMemoryVariableStorage>().GetValue("$enjoyTheMostQuestion").AsString);
-            Assert.Equal("Touch a painting to step inside.", Live<DialogueUI>().lineText.text);
+            Assert.Equal("Choose a painting to step inside.", Live<DialogueUI>().lineText.text);
             Click("DialogueContinue", 4);
             Click("Option1", 4);
             Assert.Equal("Back again? Let's find you another gallery.", Live<DialogueUI>().lineText.text);
