@@ -44,7 +44,7 @@ public class InfoMenuLogic : MonoBehaviour
 
     public void GoToReviewPage() {
 #if UNITY_STANDALONE_WIN
-        Application.OpenURL("steam://openurl/https://store.steampowered.com/app/1097100/Please_Touch_The_Artwork/");
+        Application.OpenURL("steam://openurl/https://store.steampowered.com/app/examplegame");
 #endif
     }
 
@@ -61,7 +61,7 @@ public class InfoMenuLogic : MonoBehaviour
 
     private void SendEmail() {
         string email = "info@studio.example";
-        string subject = MyEscapeURL("[Google Play][Please, Touch The Artwork] I already own the game");
+        string subject = MyEscapeURL("[Google Play][Lines, Planes And Colours] I already own the game");
         string body = MyEscapeURL("Dear Sam,\r\n\nI already own the game.\nThis is my order number: [ORDER NUMBER GOOGLE PLAY RECEIPT HERE, STARTS WITH GPA]\n\nThanks!");
         Application.OpenURL("mailto:" + email + "?subject=" + subject + "&body=" + body);
     }

@@ -219,7 +219,7 @@ namespace CompositionRedBlueYellow
 
 		bool _requestReset = false;
 
-		GameObject _touchTheArtworkAnimation;
+		GameObject _touchThePaintingAnimation;
 		GameObject _restartButtonTutorialAnimation;
 		public PlayableDirector TapQuoteToContinueTutorial;
 		public GameObject HandIcon;
@@ -304,7 +304,7 @@ namespace CompositionRedBlueYellow
 			}
 
 			_progressionManager = FindObjectOfType<ProgressionManager>();
-			_touchTheArtworkAnimation = GameObject.FindGameObjectWithTag("TouchTheArtworkSignTutorial");
+			_touchThePaintingAnimation = GameObject.FindGameObjectWithTag("TouchThePaintingSignTutorial");
 			_restartButtonTutorialAnimation = GameObject.FindGameObjectWithTag("RestartButtonTutorial");
 
 			MonoSingleton<GameManager>.instance.ActiveMiniGame = this;
@@ -527,12 +527,12 @@ namespace CompositionRedBlueYellow
 			}
 
 			// Tut Display
-			if (TouchTheArtworkStartTimer > 0)
+			if (TouchThePaintingStartTimer > 0)
 			{
-				TouchTheArtworkStartTimer -= Time.deltaTime;
-				if (TouchTheArtworkStartTimer <= 0)
+				TouchThePaintingStartTimer -= Time.deltaTime;
+				if (TouchThePaintingStartTimer <= 0)
 				{
-					ShowTouchTheArtworkTutorial();
+					ShowTouchThePaintingTutorial();
 				}
 			}
 			
@@ -595,11 +595,11 @@ namespace CompositionRedBlueYellow
 			_progressionManager?.SmoothScrollToLevel(CurrentLevelIndex, true);
 		}
 
-		private void ShowTouchTheArtworkTutorial()
+		private void ShowTouchThePaintingTutorial()
 		{
-			if (_touchTheArtworkAnimation != null)
+			if (_touchThePaintingAnimation != null)
 			{
-				_touchTheArtworkAnimation.GetComponent<PlayableDirector>().
+				_touchThePaintingAnimation.GetComponent<PlayableDirector>().
 					Play();
 			}
 		}
@@ -1414,7 +1414,7 @@ namespace CompositionRedBlueYellow
 
 		void HACK()
 		{
-			_touchTheArtworkAnimation.GetComponent<PlayableDirector>().Stop();
+			_touchThePaintingAnimation.GetComponent<PlayableDirector>().Stop();
 		}
 
 		Camera PlayFieldCam => GameObject.FindWithTag("PlayFieldCam").GetComponent<Camera>();
@@ -2021,7 +2021,7 @@ namespace CompositionRedBlueYellow
 		#endregion
 		
 		[Header("Menu")]
-		public float TouchTheArtworkStartTimer = 3;
+		public float TouchThePaintingStartTimer = 3;
 		public float RestartButtonTutorialStartTimer = 3;
 
 		class MoveIndexWrapper
