@@ -117,7 +117,7 @@ namespace Tests.Game
             Click("Option1", 4);
             Assert.Equal("Back again? Let's find you another gallery.", Live<DialogueUI>().lineText.text);
 
-            Click(carousel.GetChild(2).gameObject);
+            Program.Apply("click GalleryPainting(Clone)[3]");
             Assert.Contains("Gallery loaded: NewYorkCity", Log.ToString());
         }
 
@@ -171,11 +171,16 @@ namespace Tests.Game
             Click(icons.GetChild(0).Find("Painting").gameObject);
             Assert.Equal("You are already in this gallery.", Popup.Message.text);
             Click("YesBtn");
-            Click(icons.GetChild(1).Find("Painting").gameObject);
+            Program.Apply("click GameManager/UI/Menu/Galleries/GalleryIcon(Clone)/Painting[2]");
             Assert.Equal("Leave for The Style? Your progress is saved.", Popup.Message.text);
             Click("YesBtn");
 
             Assert.Contains("Gallery loaded: CompositionRedBlueYellow", Log.ToString());
+            // the new scene's menu starts closed
+            Engine.Frames(60);
+            Assert.Equal("CompositionRedBlueYellow", SceneManager.GetActiveScene().name);
+            Assert.True(Menu.IsClosed());
+            Assert.Null(GameObject.Find("GameManager/UI/Menu"));
             Assert.Contains("SaveVersionNr", SaveFile("SaveData/SaveData.es3"));
         }
 
@@ -228,7 +233,7 @@ namespace Tests.Game
             Program.Boot("FrontDesk");
             OpenMenu("LanguageButton");
             Transform list = Live<LanguageMenu>().LanguageContainer.transform;
-            Click(list.GetChild(1).gameObject);
+            Program.Apply("click LanguageOption(Clone)[2]");
 
             Assert.Equal("Hebrew", LocalizationManager.CurrentLanguage);
             Assert.True(LocalizationManager.IsRight2Left);
@@ -295,7 +300,7 @@ namespace Tests.Game
             OpenMenu("SubscribeButton");
             var form = Live<SubscribeForm>();
             var email = Kit.Get<TMP_InputField>(form, "InputFieldComp");
-            email.text = "player@example.org";
+            Program.Apply("type Email = player@example.org");
             Click("SubscribeSend");
             Until(() => email.text == shown);
 

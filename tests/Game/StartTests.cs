@@ -37,6 +37,32 @@ namespace Tests.Game
         }
 
         [Fact]
+        public void AClickReachesOnlyWhatIsHitAndAUiClickIsNoClickOnTheScene()
+        {
+            // the intro reads a menu click's release while the pointer is still over the UI: the
+            // room stays, and the title's four words still take four clicks
+            string log = Play("Title", "wait 3\nclick ShowMenuButton\nwait 30\nclick HideMenuButton\nwait 30\n" +
+                                       "mouse 0\nwait 30\nmouse 0\nwait 30\nmouse 0\nwait 30\nlook\nmouse 0\nwait 30\nlook\n");
+            Assert.Contains("scene: FrontDesk", log.Substring(log.IndexOf("scene: Title")));
+
+            // a closed entrance's collider is off: the click uses no move, and look leaves it out
+            log = Play("BoogieWoogie", "wait 80\nclick Entrance 0\nwait 100\nclick Entrance 0 (closed)\nwait 50\nlook\n");
+            Assert.Contains("pointer: the object takes no click", log);
+            Assert.Contains("Moves | 1 | Moves left | 2", log.Substring(log.LastIndexOf("texts:")));
+            Assert.DoesNotContain("(closed)", log.Substring(log.LastIndexOf("clickable:")).Split('\n')[0]);
+        }
+
+        [Fact]
+        public void TheNthOfSeveralObjectsOfOneNameIsPickedAsLookListsThem()
+        {
+            string log = Play("FrontDesk", "wait 3\nclick DialogueContinue\nwait 4\nclick Option2\nwait 4\nclick DialogueContinue\nwait 120\n" +
+                                           "look\nclick GalleryPainting(Clone)[2]\nwait 60\nlook\nclick GalleryPainting(Clone)[4]\n");
+            Assert.Contains("Content/GalleryPainting(Clone)[2], FrontDesk/GamePickerCanvas/Carousel/Viewport/Content/GalleryPainting(Clone)[3]", log);
+            Assert.Contains("scene: BoogieWoogie", log);
+            Assert.Contains("(no active object named 'GalleryPainting(Clone)[4]')", log);
+        }
+
+        [Fact]
         public void QueuedCommandsRunInOrderEachAfterThePreviousFinishes()
         {
             Program.Boot("FrontDesk");
