@@ -9,11 +9,7 @@ namespace Com.TheFallenGames.OSA.Core
     /// <summary>What a data helper needs from its adapter.</summary>
     public interface IOSA
     {
-        bool InsertAtIndexSupported { get; }
-
         void ResetItems(int itemsCount, bool contentPanelEndEdgeStationary = false, bool keepVelocity = false);
-
-        void InsertItems(int index, int itemsCount);
     }
 
     [Serializable]
@@ -62,6 +58,7 @@ namespace Com.TheFallenGames.OSA.Core
 
         public bool IsHorizontal => _Params.Orientation == BaseParams.OrientationEnum.HORIZONTAL;
 
+        /// <summary>The game's adapter overrides it (false): it takes no insertion at an index.</summary>
         public virtual bool InsertAtIndexSupported => true;
 
         protected abstract TItemViewsHolder CreateViewsHolder(int itemIndex);
@@ -107,18 +104,6 @@ namespace Com.TheFallenGames.OSA.Core
             // Keeping the end edge still moves the start by the change in length.
             if (contentPanelEndEdgeStationary) ScrollDistance += (itemsCount - oldCount) * ItemSize;
             if (!keepVelocity) Velocity = Vector2.zero;
-        }
-
-        /// <summary>Adds views for new items at index; later items move along and are updated.</summary>
-        public void InsertItems(int index, int itemsCount)
-        {
-            for (int i = 0; i < itemsCount; i++) _viewsHolders.Insert(index + i, CreateViewsHolder(index + i));
-            for (int i = index; i < _viewsHolders.Count; i++)
-            {
-                _viewsHolders[i].ItemIndex = i;
-                Place(_viewsHolders[i]);
-                UpdateViewsHolder(_viewsHolders[i]);
-            }
         }
 
         /// <summary>Jumps so that the point pivotOffset along the item is offsetInView along the viewport.</summary>
@@ -235,11 +220,11 @@ namespace Com.TheFallenGames.OSA.DataHelpers
 
         public T this[int index] => _items[index];
 
+        /// <summary>Adds the item; the adapter rebuilds its views, as one without insertion at an index does.</summary>
         public void InsertOneAtEnd(T item)
         {
             _items.Add(item);
-            if (_adapter.InsertAtIndexSupported) _adapter.InsertItems(_items.Count - 1, 1);
-            else _adapter.ResetItems(_items.Count);
+            _adapter.ResetItems(_items.Count);
         }
     }
 }

@@ -129,12 +129,6 @@ namespace Steamworks
             return true;
         }
 
-        public static bool GetAchievement(string pchName, out bool pbAchieved)
-        {
-            pbAchieved = SteamManager.Initialized && _achievements.TryGetValue(pchName, out bool achieved) && achieved;
-            return SteamManager.Initialized;
-        }
-
         /// <summary>Sends the stats and achievements: the stored callbacks follow (at once here).</summary>
         public static bool StoreStats()
         {

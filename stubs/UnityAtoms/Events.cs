@@ -14,8 +14,6 @@ namespace UnityAtoms
         public void Raise(T item) => _listeners?.Invoke(item);
 
         public void Register(Action<T> listener) => _listeners += listener;
-
-        public void Unregister(Action<T> listener) => _listeners -= listener;
     }
 }
 
@@ -33,8 +31,6 @@ namespace UnityAtoms.BaseAtoms
         public void Raise() => _listeners?.Invoke();
 
         public void Register(Action listener) => _listeners += listener;
-
-        public void Unregister(Action listener) => _listeners -= listener;
     }
 
     [Serializable]

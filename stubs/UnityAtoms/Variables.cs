@@ -56,19 +56,6 @@ namespace UnityAtoms.BaseAtoms
         [SerializeField] int _constant;
         [SerializeField] IntVariable _variable;
 
-        public IntReference() { }
-
-        public IntReference(int value)
-        {
-            _constant = value;
-        }
-
-        public IntReference(IntVariable variable)
-        {
-            _useConstant = false;
-            _variable = variable;
-        }
-
         public int Value => _useConstant ? _constant : _variable.Value;
     }
 }

@@ -1,5 +1,4 @@
 // Stand-in for Unity's UnityEngine.Color32: an RGBA byte colour, convertible to and from Color.
-using System.Globalization;
 
 namespace UnityEngine
 {
@@ -20,8 +19,5 @@ namespace UnityEngine
             new Color(c.r / 255f, c.g / 255f, c.b / 255f, c.a / 255f);
 
         static byte ToByte(float f) => (byte)Mathf.RoundToInt(Mathf.Clamp01(f) * 255f);
-
-        public override string ToString() =>
-            string.Format(CultureInfo.InvariantCulture, "RGBA({0}, {1}, {2}, {3})", r, g, b, a);
     }
 }

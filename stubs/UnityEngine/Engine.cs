@@ -642,9 +642,6 @@ namespace UnityEngine
         internal static void CancelInvoke(MonoBehaviour owner, string method) =>
             _invocations.RemoveAll(i => i.Owner == owner && (method == null || i.Method == method));
 
-        internal static bool IsInvoking(MonoBehaviour owner, string method) =>
-            _invocations.Any(i => i.Owner == owner && i.Method == method);
-
         static void RunInvocations()
         {
             foreach (Invocation i in _invocations.ToArray())

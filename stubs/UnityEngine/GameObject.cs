@@ -15,8 +15,6 @@ namespace UnityEngine
         [NonSerialized] internal Scene _scene;
         [NonSerialized] Transform _transform;
 
-        public GameObject() : this("New Game Object") { }
-
         public GameObject(string name)
         {
             this.name = name;
@@ -26,19 +24,10 @@ namespace UnityEngine
             Engine.Register(this);
         }
 
-        public GameObject(string name, params Type[] components) : this(name)
-        {
-            foreach (Type type in components)
-            {
-                AddComponent(type);
-            }
-        }
-
         public Transform transform => _transform;
         public GameObject gameObject => this;
         public string tag { get; set; } = "Untagged";
         public int layer { get; set; }
-        public Scene scene => _scene;
         public bool activeSelf => _activeSelf;
         public bool activeInHierarchy => !_destroyed && _activeSelf &&
                                          (_transform.parent == null || _transform.parent.gameObject.activeInHierarchy);
@@ -91,12 +80,6 @@ namespace UnityEngine
 
         public Component GetComponent(Type type) =>
             _components.FirstOrDefault(c => !c._destroyed && type.IsInstanceOfType(c));
-
-        public bool TryGetComponent<T>(out T component)
-        {
-            component = GetComponent<T>();
-            return component != null;
-        }
 
         public T[] GetComponents<T>() =>
             _components.Where(c => !c._destroyed && c is T).Cast<T>().ToArray();

@@ -16,7 +16,6 @@ namespace UnityEngine
         public static bool mousePresent => true;
         public static int touchCount => 0;
         public static bool anyKeyDown => _down.Count > 0;
-        public static bool anyKey => _held.Count > 0;
 
         public static Touch GetTouch(int index) => throw new System.ArgumentException("Index out of bounds.");
 

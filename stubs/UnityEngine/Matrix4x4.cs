@@ -1,5 +1,4 @@
 // Stand-in for Unity's UnityEngine.Matrix4x4: a 4x4 float transform matrix (mRowColumn fields).
-using System;
 
 namespace UnityEngine
 {
@@ -46,48 +45,6 @@ namespace UnityEngine
             m.m10 = cx.y; m.m11 = cy.y; m.m12 = cz.y; m.m13 = pos.y;
             m.m20 = cx.z; m.m21 = cy.z; m.m22 = cz.z; m.m23 = pos.z;
             return m;
-        }
-
-        /// <summary>The inverse matrix, or the zero matrix when there is none.</summary>
-        public Matrix4x4 inverse
-        {
-            get
-            {
-                // Gauss-Jordan elimination with partial pivoting on [this | identity].
-                double[,] a = new double[4, 8];
-                for (int r = 0; r < 4; r++)
-                {
-                    for (int c = 0; c < 4; c++) a[r, c] = this[r, c];
-                    a[r, 4 + r] = 1.0;
-                }
-                for (int col = 0; col < 4; col++)
-                {
-                    int pivot = col;
-                    for (int r = col + 1; r < 4; r++)
-                    {
-                        if (Math.Abs(a[r, col]) > Math.Abs(a[pivot, col])) pivot = r;
-                    }
-                    if (Math.Abs(a[pivot, col]) < 1e-12) return default;
-                    for (int c = 0; c < 8; c++)
-                    {
-                        double t = a[col, c]; a[col, c] = a[pivot, c]; a[pivot, c] = t;
-                    }
-                    double p = a[col, col];
-                    for (int c = 0; c < 8; c++) a[col, c] /= p;
-                    for (int r = 0; r < 4; r++)
-                    {
-                        if (r == col || a[r, col] == 0.0) continue;
-                        double f = a[r, col];
-                        for (int c = 0; c < 8; c++) a[r, c] -= f * a[col, c];
-                    }
-                }
-                Matrix4x4 m = default;
-                for (int r = 0; r < 4; r++)
-                {
-                    for (int c = 0; c < 4; c++) m[r, c] = (float)a[r, 4 + c];
-                }
-                return m;
-            }
         }
 
         public static Matrix4x4 operator *(Matrix4x4 lhs, Matrix4x4 rhs)

@@ -44,8 +44,6 @@ namespace UnityEngine
 
         public override string ToString() => IsNull(this) ? "null" : $"{name} ({GetType().FullName})";
 
-        public static Object Instantiate(Object original) => Engine.Clone(original, null, false);
-
         public static T Instantiate<T>(T original) where T : Object => (T)Engine.Clone(original, null, false);
 
         public static T Instantiate<T>(T original, Transform parent) where T : Object =>
@@ -53,9 +51,6 @@ namespace UnityEngine
 
         public static T Instantiate<T>(T original, Transform parent, bool instantiateInWorldSpace) where T : Object =>
             (T)Engine.Clone(original, parent, instantiateInWorldSpace);
-
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object =>
-            Instantiate(original, position, rotation, null);
 
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
         {
@@ -69,26 +64,15 @@ namespace UnityEngine
 
         public static void Destroy(Object obj) => Engine.Destroy(obj, 0f);
 
-        public static void Destroy(Object obj, float t) => Engine.Destroy(obj, t);
-
         public static void DestroyImmediate(Object obj) => Engine.DestroyNow(obj);
-
-        public static void DestroyImmediate(Object obj, bool allowDestroyingAssets) => Engine.DestroyNow(obj);
 
         public static void DontDestroyOnLoad(Object target) => Engine.KeepOnLoad(target);
 
         public static T FindObjectOfType<T>() where T : Object => FindObjectsOfType<T>(false).FirstOrDefault();
 
-        public static T FindObjectOfType<T>(bool includeInactive) where T : Object =>
-            FindObjectsOfType<T>(includeInactive).FirstOrDefault();
-
-        public static Object FindObjectOfType(Type type) => Engine.Find(type, false).FirstOrDefault();
-
         public static T[] FindObjectsOfType<T>() where T : Object => FindObjectsOfType<T>(false);
 
         public static T[] FindObjectsOfType<T>(bool includeInactive) where T : Object =>
             Engine.Find(typeof(T), includeInactive).Cast<T>().ToArray();
-
-        public static Object[] FindObjectsOfType(Type type) => Engine.Find(type, false).ToArray();
     }
 }

@@ -1,6 +1,5 @@
 // Stand-in for Unity's UnityEngine.Vector2: a 2D float vector with its arithmetic and helpers.
 using System;
-using System.Globalization;
 
 namespace UnityEngine
 {
@@ -86,8 +85,5 @@ namespace UnityEngine
         public bool Equals(Vector2 other) => x.Equals(other.x) && y.Equals(other.y);
         public override bool Equals(object other) => other is Vector2 v && Equals(v);
         public override int GetHashCode() => x.GetHashCode() ^ (y.GetHashCode() << 2);
-
-        public override string ToString() =>
-            string.Format(CultureInfo.InvariantCulture, "({0:F2}, {1:F2})", x, y);
     }
 }

@@ -127,6 +127,14 @@ namespace Tests.BrilaNex
             Assert.Throws<NullReferenceException>(() => Asset<IntReferencesEqualCondition>().Call());
         }
 
+        /// <summary>An atom reference set to a constant, as a scene's serialized data holds it.</summary>
+        static AtomInt Constant(int value)
+        {
+            var reference = new AtomInt();
+            Set(reference, "_constant", value);
+            return reference;
+        }
+
         [Theory]
         [InlineData(typeof(EqualToInt), 3, 3, true)]
         [InlineData(typeof(EqualToInt), 4, 3, false)]
@@ -137,8 +145,8 @@ namespace Tests.BrilaNex
         public void IntConditionComparesItsReferencesWithItsOperator(Type op, int a, int b, bool expected)
         {
             var condition = Asset<IntReferencesEqualCondition>();
-            condition.Ref1 = new AtomInt(a);
-            condition.Ref2 = new AtomInt(b);
+            condition.Ref1 = Constant(a);
+            condition.Ref2 = Constant(b);
             condition.Operator = (IntConditionOperator)ScriptableObject.CreateInstance(op);
 
             Assert.Equal(expected, condition.Call());

@@ -16,7 +16,7 @@ namespace Tests.BrilaNex
     {
         static RectTransform Rect(string name, Transform parent, float width, float height)
         {
-            var rect = (RectTransform)new GameObject(name, typeof(RectTransform)).transform;
+            var rect = new GameObject(name).AddComponent<RectTransform>();
             rect.SetParent(parent, false);
             rect.sizeDelta = new Vector2(width, height);
             return rect;
@@ -81,7 +81,9 @@ namespace Tests.BrilaNex
         /// <summary>The service with a popup prefab: a canvas group, the message box, a message and two buttons.</summary>
         static void MakePopupService()
         {
-            var popup = new GameObject("Popup", typeof(RectTransform), typeof(CanvasGroup));
+            var popup = new GameObject("Popup");
+            popup.AddComponent<RectTransform>();
+            popup.AddComponent<CanvasGroup>();
             var box = popup.AddComponent<MessageBox>();
             box.MessageText = Rect("Message", popup.transform, 200, 50).gameObject.AddComponent<TextMeshProUGUI>();
             box.YesButton = Rect("Yes", popup.transform, 80, 30).gameObject.AddComponent<Button>();

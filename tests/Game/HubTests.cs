@@ -400,8 +400,6 @@ namespace Tests.Game
                 MonoSingleton<CommandDataDrivenExecuter>.instance.AddCommand(command);
                 Engine.Frames(3);
 
-                Steamworks.SteamUserStats.GetAchievement("ACH_BW_VISIT", out bool achieved);
-                Assert.Equal(steamRuns, achieved);
                 Assert.Equal(steamRuns, Log.ToString().Contains("Achievement 'ACH_BW_VISIT' unlocked!"));
                 Assert.Equal(steamRuns, Log.ToString().Contains("StoreStats - success"));
             }

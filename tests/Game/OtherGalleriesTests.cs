@@ -403,8 +403,8 @@ namespace Tests.Game
             Assert.Equal("Fire", burning.Label.text);
 
             // the trigger messages as the physics engine sends them (the stand-in has no physics world)
-            flowing.SendMessage("OnTriggerEnter", burning.GetComponent<Collider>());
-            burning.SendMessage("OnTriggerEnter", flowing.GetComponent<Collider>());
+            flowing.gameObject.SendMessage("OnTriggerEnter", burning.GetComponent<Collider>());
+            burning.gameObject.SendMessage("OnTriggerEnter", flowing.GetComponent<Collider>());
             Engine.Frame();
             Assert.True(burning == null);
             Assert.False(flowing == null);

@@ -47,11 +47,8 @@ namespace UnityEngine.EventSystems
 
     public class UIBehaviour : MonoBehaviour
     {
-        protected virtual void Awake() { }
         protected virtual void OnEnable() { }
-        protected virtual void Start() { }
         protected virtual void OnDisable() { }
-        protected virtual void OnDestroy() { }
         protected virtual void OnRectTransformDimensionsChange() { }
         public virtual bool IsActive() => isActiveAndEnabled;
     }
@@ -73,8 +70,6 @@ namespace UnityEngine.EventSystems
         }
 
         public bool IsPointerOverGameObject() => PointerOverUI;
-
-        public bool IsPointerOverGameObject(int pointerId) => PointerOverUI;
     }
 
     public class BaseInput : UIBehaviour

@@ -29,8 +29,6 @@ namespace UnityEngine
 
         public int value { get; set; }
 
-        public static implicit operator int(LayerMask mask) => mask.value;
-
         public static implicit operator LayerMask(int intVal) => new LayerMask { value = intVal };
 
         /// <summary>The layer number for a layer name, or -1 when there is no such layer.</summary>

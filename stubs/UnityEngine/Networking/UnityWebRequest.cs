@@ -15,7 +15,6 @@ namespace UnityEngine.Networking
         static readonly HttpClient Client = new HttpClient { Timeout = Timeout.InfiniteTimeSpan };
         const int DefaultTimeoutSeconds = 10;
 
-        readonly Dictionary<string, string> _headers = new Dictionary<string, string>();
         HttpContent _body;
         CancellationTokenSource _cancel;
         UnityWebRequestAsyncOperation _operation;
@@ -64,8 +63,6 @@ namespace UnityEngine.Networking
         /// <summary>Form-style escaping: spaces become '+', other reserved characters %XX.</summary>
         public static string EscapeURL(string s) => WebUtility.UrlEncode(s);
 
-        public void SetRequestHeader(string name, string value) => _headers[name] = value;
-
         /// <summary>Starts the request; the operation is done when the response or a failure is in.</summary>
         public UnityWebRequestAsyncOperation SendWebRequest()
         {
@@ -91,13 +88,6 @@ namespace UnityEngine.Networking
                 using (var message = new HttpRequestMessage(new HttpMethod(method), AbsoluteUrl(url)))
                 {
                     message.Content = _body;
-                    foreach (KeyValuePair<string, string> header in _headers)
-                    {
-                        if (message.Headers.TryAddWithoutValidation(header.Key, header.Value)) continue;
-                        if (message.Content == null) continue;
-                        message.Content.Headers.Remove(header.Key);
-                        message.Content.Headers.TryAddWithoutValidation(header.Key, header.Value);
-                    }
                     using (HttpResponseMessage response =
                            await Client.SendAsync(message, HttpCompletionOption.ResponseHeadersRead, token))
                     {

@@ -19,9 +19,6 @@ namespace UnityEngine.SceneManagement
 
         public string name { get; }
         public int buildIndex { get; }
-        public bool IsValid() => _handle != 0;
-
-        public GameObject[] GetRootGameObjects() => Engine.RootsOf(this);
 
         public void GetRootGameObjects(List<GameObject> rootGameObjects)
         {

@@ -215,26 +215,6 @@ namespace UnityEngine.UI
         [SerializeField] FitMode m_HorizontalFit = FitMode.Unconstrained;
         [SerializeField] FitMode m_VerticalFit = FitMode.Unconstrained;
 
-        public FitMode horizontalFit
-        {
-            get => m_HorizontalFit;
-            set
-            {
-                m_HorizontalFit = value;
-                SetDirty();
-            }
-        }
-
-        public FitMode verticalFit
-        {
-            get => m_VerticalFit;
-            set
-            {
-                m_VerticalFit = value;
-                SetDirty();
-            }
-        }
-
         RectTransform Rect => (RectTransform)transform;
 
         public void SetLayoutHorizontal() => Fit(0);

@@ -50,31 +50,11 @@ namespace UnityEngine.UI
             set => m_Vertical = value;
         }
 
-        public bool inertia
-        {
-            get => m_Inertia;
-            set => m_Inertia = value;
-        }
-
-        /// <summary>The share of the velocity left after one second of gliding.</summary>
-        public float decelerationRate
-        {
-            get => m_DecelerationRate;
-            set => m_DecelerationRate = value;
-        }
-
         /// <summary>Content units per second.</summary>
         public Vector2 velocity
         {
             get => m_Velocity;
             set => m_Velocity = value;
-        }
-
-        /// <summary>Raised with normalizedPosition whenever the content moves through the scroll rect.</summary>
-        public ScrollRectEvent onValueChanged
-        {
-            get => m_OnValueChanged;
-            set => m_OnValueChanged = value;
         }
 
         public Vector2 normalizedPosition
