@@ -1,5 +1,7 @@
 using System;
 using System.Diagnostics;
+using System.Net;
+using System.Net.Sockets;
 using BrilaNex.Core.Timeline.Markers;
 using UnityEngine;
 using UnityEngine.Events;
@@ -29,22 +31,37 @@ namespace Tests.BrilaNex
             Assert.Equal(expected, DateTimeHelpers.ConvertToUnixTimestamp(date));
         }
 
+        /// <summary>The check goes to a closed port on this machine (as the start points it at this
+        /// machine), never to the shipped outside address.</summary>
         [Fact]
         public void InternetCheckReportsFailureWithoutANetwork()
         {
-            string result = null;
-            CoroutineHost host = null;
-            Engine.Build(() => host = new GameObject("Check").AddComponent<CoroutineHost>());
-
-            host.StartCoroutine(CheckInternet.CheckInternetConnection(() => result = "ok", () => result = "fail"));
-            var clock = Stopwatch.StartNew();
-            while (result == null && clock.Elapsed < TimeSpan.FromSeconds(15))
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int closedPort = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string shipped = CheckInternet.ProbeUrl;
+            CheckInternet.ProbeUrl = $"http://127.0.0.1:{closedPort}/";
+            try
             {
-                Engine.Frame();
-                System.Threading.Thread.Sleep(10);
-            }
+                string result = null;
+                CoroutineHost host = null;
+                Engine.Build(() => host = new GameObject("Check").AddComponent<CoroutineHost>());
 
-            Assert.Equal("fail", result);
+                host.StartCoroutine(CheckInternet.CheckInternetConnection(() => result = "ok", () => result = "fail"));
+                var clock = Stopwatch.StartNew();
+                while (result == null && clock.Elapsed < TimeSpan.FromSeconds(15))
+                {
+                    Engine.Frame();
+                    System.Threading.Thread.Sleep(10);
+                }
+
+                Assert.Equal("fail", result);
+            }
+            finally
+            {
+                CheckInternet.ProbeUrl = shipped;
+            }
         }
 
         [Fact]
