@@ -95,6 +95,8 @@ namespace GameStart
             var devices = Add<InputSystemDeviceChangedListenerLegacy>(Kit.Go("InputDevices"));
             Kit.Wire(devices.OnInputTypeChanged, gameManager.OnInputDeviceChanged);
             Add<MailChimpManager>(Kit.Go("MailChimpManager"), ("_serviceUrl", NewsletterServiceUrl));
+            // The scene's SteamManager: it starts the player's Steam client before the achievements enable.
+            Steamworks.SteamAPI.Init();
             Add<SteamStatsAndAchievementsDALRINIX>(Kit.Go("SteamStatsAndAchievements"));
         }
 

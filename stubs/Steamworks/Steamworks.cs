@@ -1,27 +1,41 @@
-// Stand-in for Steamworks.NET: no Steam client runs here, so SteamManager is not initialized and the
-// calls answer as the API does without a client (false, 0, unknown hardware) and no callback fires.
-// A test may start the stand-in's client (SteamManager.Initialized = true): it then keeps the
-// achievements in memory, and StoreStats succeeds and raises the stored callbacks.
+// Stand-in for Steamworks.NET: the Steam client that runs beside the game on a player's machine.
+// SteamAPI.Init starts it (the start calls it where the scene's SteamManager object would); it then
+// keeps the achievements in memory, and StoreStats succeeds, prints which achievements it stored and
+// raises the stored callbacks. Stopped (SteamManager.Initialized = false, as a test may set), the
+// calls answer as the API does without a client (false, 0) and no callback fires. Either way it
+// knows no hardware (unknown) and opens no overlay.
 
-/// <summary>The scene object that starts Steam; here Steam starts only when a test says so.</summary>
+/// <summary>The scene object that starts Steam; here SteamAPI.Init starts it.</summary>
 public static class SteamManager
 {
     static bool _initialized;
 
-    /// <summary>Setting it starts (or stops) a fresh client: no achievements, no callbacks.</summary>
+    /// <summary>Stopping the client drops its achievements and callbacks; setting the state it
+    /// already has changes nothing.</summary>
     public static bool Initialized
     {
         get => _initialized;
         set
         {
+            if (!value) Steamworks.SteamUserStats.Reset();
             _initialized = value;
-            Steamworks.SteamUserStats.Reset();
         }
     }
 }
 
 namespace Steamworks
 {
+    public static class SteamAPI
+    {
+        /// <summary>Starts a fresh client: no achievements, no callbacks.</summary>
+        public static bool Init()
+        {
+            SteamUserStats.Reset();
+            SteamManager.Initialized = true;
+            return true;
+        }
+    }
+
     public struct AppId_t
     {
         public uint m_AppId;
@@ -72,7 +86,7 @@ namespace Steamworks
         public uint m_nMaxProgress;
     }
 
-    /// <summary>A registered handler for one Steam callback type; without a client it is never called.</summary>
+    /// <summary>A registered handler for one Steam callback type; only the running client calls it.</summary>
     public sealed class Callback<T>
     {
         public delegate void DispatchDelegate(T param);
@@ -142,6 +156,7 @@ namespace Steamworks
             ulong gameId = (ulong)new CGameID(SteamUtils.GetAppID());
             string[] unlocked = _unstored.ToArray();
             _unstored.Clear();
+            if (unlocked.Length > 0) System.Console.WriteLine("[Steam] stored achievements: " + string.Join(", ", unlocked));
             Callback<UserStatsStored_t>.Dispatch(new UserStatsStored_t { m_nGameID = gameId, m_eResult = EResult.k_EResultOK });
             foreach (string name in unlocked)
             {

@@ -391,10 +391,11 @@ namespace Tests.Game
         [InlineData(false)]
         public void TheAchievementCommandUnlocksOnSteamAndStoresTheStats(bool steamRuns)
         {
-            SteamManager.Initialized = steamRuns;
             try
             {
+                // the start runs the client; a test may stop it
                 Program.Boot("FrontDesk");
+                SteamManager.Initialized = steamRuns;
                 var command = Kit.Asset<UnlockAchievementCommand>("Unlock",
                     ("_achievmentID", SteamStatsAndAchievementsDALRINIX.Achievement.ACH_BW_VISIT));
                 MonoSingleton<CommandDataDrivenExecuter>.instance.AddCommand(command);
