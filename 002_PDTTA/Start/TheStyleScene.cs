@@ -1,7 +1,8 @@
 // The "CompositionRedBlueYellow" scene: the TheStyle gallery. The MondrianManager with its level data
 // (three small levels made of the game's own move assets), the solution and player paintings, the
 // move indicators, the HUD (restart, undo, hint, move counter), the tutorial objects the manager looks
-// up, the story screens its post-level commands show, and the gallery menu's progression strip.
+// up, the story screens and the chapter's achievement its post-level commands give, and the gallery
+// menu's progression strip.
 // Art is blank: planes, lines and buttons are plain objects. Each move button and the hint carry a
 // ScreenLabel, the stand-in for seeing them on the painting: it names the button after the spot its
 // move works on, in cells of the painting (as the hint marks it), and writes on the hint which button
@@ -77,12 +78,15 @@ namespace GameStart
             var storyBits = Kit.Asset<ShowStoryBitsCommandSO>("ShowStoryBits1",
                 ("StoryBits", Terms("StoryTheStyle/AndWeSaidLetThereBeLight", "StoryTheStyle/LetThereBeLight")),
                 ("StoryBitsViewPrefab", StoryBitsViewPrefab()));
+            // The chapter's achievement, unlocked as its title shows.
+            var firstDay = Kit.Asset<UnlockAchievementCommand>("UnlockTheFirstDay",
+                ("_achievmentID", SteamStatsAndAchievementsDALRINIX.Achievement.ACH_COMPRGB_THE_FIRST_DAY));
 
             var levelData = Kit.Asset<CompRGBLevelData>("CompRGBLevelData");
             levelData.Levels = new List<CompRGBPuzzleSetupData>
             {
                 Level(3, 3, MoveSet("PreMoves1", right), 1, MoveSet("Moves1", down, redMove), 2,
-                    post: new List<CommandSO> { chapterTitle, storyBits }),
+                    post: new List<CommandSO> { chapterTitle, firstDay, storyBits }),
                 Level(3, 3, MoveSet("PreMoves2", down), 1, MoveSet("Moves2", right, blueMove, yellowMove), 3),
                 Level(4, 4, MoveSet("PreMoves3", right, down), 2, MoveSet("Moves3", upDown, leftRight, yellowMove), 3),
             };

@@ -100,6 +100,14 @@ namespace Tests.Game
         }
 
         [Fact]
+        public void TheFirstChapterUnlocksItsAchievementOnThePlayersSteamClient()
+        {
+            string log = Play(Scene, InputFile("TheStyle.txt"));
+
+            Assert.Contains("[Steam] stored achievements: ACH_COMPRGB_THE_FIRST_DAY", log);
+        }
+
+        [Fact]
         public void AWrongMoveLeavesThePuzzleUnsolvedAndUndoAndRestartBringThePaintingBack()
         {
             Program.Boot(Scene);
