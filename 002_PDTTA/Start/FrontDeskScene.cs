@@ -68,7 +68,8 @@ namespace GameStart
                     ItemPrefab = FrontDeskPainting(),
                     Orientation = BaseParams.OrientationEnum.HORIZONTAL
                 }));
-            Persistent.Add<GamePickerService>(Kit.Go("GamePicker", desk),
+            GameObject picker = Kit.Go("GamePicker", desk);
+            var pickerService = Persistent.Add<GamePickerService>(picker,
                 ("GamePickerCanvas", pickerCanvas),
                 ("ScrollAdapter", adapter),
                 ("Snapper", viewport.gameObject.AddComponent<Snapper8>()),
@@ -81,6 +82,10 @@ namespace GameStart
                 ("SpinningDecelerationRate", 0.5f),
                 ("_cursor", cursor),
                 ("_dialogueVariableManager", variables));
+            // The desk reads back the dialogue variables it wrote when it last closed, before the
+            // dialogue starts.
+            var onEnable = Persistent.Add<BrilaNex.Core.ScriptableVariables.UnityEventRaiser>(picker);
+            Kit.Wire(onEnable.OnEnableEvent, pickerService.LoadVariableManager);
         }
 
         /// <summary>A dialogue option: a button whose label shows the option's term.</summary>
@@ -111,8 +116,9 @@ namespace GameStart
             return rect;
         }
 
-        /// <summary>The attendant: a welcome (another on a second visit), the question with its
-        /// options, then the suggestion, which spins the carousel to the gallery that fits.</summary>
+        /// <summary>The attendant: a welcome (another once met, which the saved variables remember),
+        /// the question with its options, then the suggestion, which spins the carousel to the gallery
+        /// that fits.</summary>
         static YarnProgram FrontDeskDialogue()
         {
             Step Line(string id, string condition = null) => new Step { line = "line:" + id, condition = condition };
@@ -127,8 +133,8 @@ namespace GameStart
             var program = Kit.Asset<YarnProgram>("FrontDeskDialogue");
             program.nodes["Start"] = new List<Step>
             {
-                Line("fd_welcome_back", "visited(\"Suggest\")"),
-                Line("fd_welcome", "not visited(\"Suggest\")"),
+                Line("fd_welcome_back", "$metAttendant"),
+                Line("fd_welcome", "not $metAttendant"),
                 Command("jump Suggest", "not $suggestExperience"),
                 Command("PersonalizeExperience"),
                 Command("DontWait"),
@@ -142,6 +148,7 @@ namespace GameStart
             program.nodes["Intro"] = new List<Step> { Command("LoadLevel Title") };
             program.nodes["Suggest"] = new List<Step>
             {
+                Command("set $metAttendant to true"),
                 Line("fd_suggest"),
                 Command("ShowGameSuggestion"),
                 Line("fd_pick"),

@@ -134,6 +134,16 @@ namespace Tests.Game
             Assert.Contains("$suggestExperience", save);
         }
 
+        [Fact]
+        public void TheFrontDeskReadsBackTheDialogueVariablesOfTheLastRun()
+        {
+            string first = Play("FrontDesk", "look\nclick DialogueContinue\nwait 4\nclick Option1\nwait 4\n");
+            string second = Play("FrontDesk", "look\n").Substring(first.Length);
+
+            Assert.Contains("Welcome to the museum!", first);
+            Assert.Contains("Back again?", second);
+        }
+
         [Theory]
         [InlineData(true, "New York City is locked in this demo.")]
         [InlineData(false, null)]
