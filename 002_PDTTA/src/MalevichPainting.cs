@@ -114,6 +114,13 @@ public class MalevichPainting : MonoBehaviour
             {
                 ShapeGroupExternalData shapedata = new ShapeGroupExternalData { NrOfShapesToGenerate = ShapesToGenerate };
                 GameObject generatedGroup = item.GenerateGroup(shapedata);
+                // The group's bounds may hold fewer grid cells than the level has shapes; such a
+                // group is made again, or the memory groups below would draw past the shape list.
+                while (item.Shapes.Count < ShapesToGenerate)
+                {
+                    DestroyImmediate(generatedGroup);
+                    generatedGroup = item.GenerateGroup(shapedata);
+                }
                 foreach (Transform child in generatedGroup.transform)
                 {
                     // Each shape sits under its own rotation parent; it gets a black front and a

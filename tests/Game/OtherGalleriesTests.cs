@@ -116,6 +116,26 @@ namespace Tests.Game
             Assert.Equal(colours.Sum(c => c.Distinct().Count()), colours.SelectMany(c => c).Distinct().Count());
         }
 
+        [Fact]
+        public void EveryLevelIsBuiltForEachSeedOfTheClockAndTheStartPlaysUpToSixShapes()
+        {
+            // clicking by one order for any grouping, the player reaches level 8: two groups of three
+            string log = Play("Suprematism", InputFile("SuprematismSixShapes.txt"));
+            Assert.Equal(6, log.Split("/Trapezoids Shape ").Length - 1);
+
+            // a gallery takes its seed from the clock's second; a level adds its index to it
+            Program.Boot("Suprematism");
+            for (int seed = 0; seed < 60; seed++)
+            {
+                Memory.GameSeed = seed;
+                for (int level = 0; level <= 15; level++)
+                {
+                    Memory.GoToLevel(level);
+                    Assert.Equal(Kit.Get<SuprDetails>(Memory, "_currentPuzzleDetails").NrOfShapes, MemoryShapes.Count);
+                }
+            }
+        }
+
         // ---- the service prototype -----------------------------------------------------------
 
         [Fact]
