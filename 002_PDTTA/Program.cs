@@ -5,8 +5,9 @@
 //   click <name>    click an active object (a path like Parent/Child works too; name[n] is the n-th of that name)
 //   drag <name> <x,y> <x,y>...   press on the object at the first point, move through the others a frame
 //                   each, release (world units of the main camera)
-//   type <name> = <text>   type the text into the input field and press Enter
-//   wait <frames>   run that many frames   look             print what can be clicked and the texts on show
+//   type <name> = <text>   type the text into the input field and press Enter (no text: an empty field)
+//   wait <frames>   run that many frames   look             print what can be clicked and the texts on
+//                   show, input fields' texts among them
 //   quit            stop
 // At the end of input it quits the application, so OnApplicationQuit saves as the game does.
 // Saves go to the data folder: the PERSISTENT_DATA_PATH variable, else ./PersistentData.
@@ -100,9 +101,9 @@ public static class Program
                 Engine.Frame();
                 break;
             case "type":
-                string[] field = arg.Split(new[] { " = " }, 2, StringSplitOptions.None);
-                if (field.Length < 2) Console.WriteLine("(type <name> = <text>)");
-                else if ((target = Find(field[0].Trim())) != null) Engine.TypeInto(target, field[1]);
+                Match field = Regex.Match(arg, @"^(.+?) =(?: (.*))?$");
+                if (!field.Success) Console.WriteLine("(type <name> = <text>)");
+                else if ((target = Find(field.Groups[1].Value.Trim())) != null) Engine.TypeInto(target, field.Groups[2].Value);
                 Engine.Frame();
                 break;
             case "wait":
@@ -133,7 +134,7 @@ public static class Program
     static List<GameObject> Active() => Resources.FindObjectsOfTypeAll<GameObject>().Where(g => g.activeInHierarchy).ToList();
 
     /// <summary>The stand-in for a glance at the screen: the active objects that take a click (with
-    /// [n] where several share a path), and the texts on show.</summary>
+    /// [n] where several share a path), and the texts on show, what the input fields hold among them.</summary>
     static void Look()
     {
         var active = Active();
@@ -145,7 +146,9 @@ public static class Program
             return paths.Count(p => p == path) > 1 ? $"{path}[{index + 1}]" : path;
         }).ToList();
         var texts = active.SelectMany(g => g.GetComponents<TMP_Text>().Where(t => t.enabled).Select(t => t.text)
-                .Concat(g.GetComponents<Text>().Where(t => t.enabled).Select(t => t.text)))
+                .Concat(g.GetComponents<Text>().Where(t => t.enabled).Select(t => t.text))
+                .Concat(g.GetComponents<InputField>().Where(f => f.enabled).Select(f => f.text))
+                .Concat(g.GetComponents<TMP_InputField>().Where(f => f.enabled).Select(f => f.text)))
             .Where(t => !string.IsNullOrWhiteSpace(t)).ToList();
         Console.WriteLine($"scene: {SceneManager.GetActiveScene().name}");
         Console.WriteLine("clickable: " + (clickable.Count == 0 ? "(none)" : string.Join(", ", clickable)));

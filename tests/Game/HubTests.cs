@@ -313,7 +313,10 @@ namespace Tests.Game
             Program.Apply("type Email = player@example.org");
             Click("SubscribeSend");
             Until(() => email.text == shown);
+            // the form shows the answer in the field, and a glance at the screen reads it there
+            Program.Apply("look");
 
+            Assert.Contains($"| {shown} |", Log.ToString().Split("texts: ").Last());
             Assert.Contains("player@example.org", service.Posts.Single());
             Assert.Contains("DALRINIX_Full_Game_", service.Posts.Single());
             Assert.Equal(status == 200, GameObject.Find("SubscribeThanks") != null);

@@ -252,6 +252,26 @@ namespace Tests.Game
         }
 
         [Fact]
+        public void AnEmptyArtistNameGetsTheGamesAnswerAndThePopupStaysUntilANameIsTyped()
+        {
+            Program.Boot("Tree");
+            Stroke("0.3,1 0.5,2 0.4,3");
+            AwaitJudging();
+            Click(Tree.KeepPaintingBtn.gameObject);
+            Engine.Frames(40);
+
+            Program.Apply("type InputField =");
+            Assert.Equal("Your name has to contain at least 1 character", GameObject.Find("Message").GetComponent<TMP_Text>().text);
+            Assert.NotNull(GameObject.Find("InputField"));
+            string snapshot = Path.Combine(DataPath, "SaveData", "TheRedTree", "ArtAuctionGalleryImage_0_0.png");
+            Assert.False(File.Exists(snapshot));
+            Program.Apply("type InputField = Ada");
+            Engine.Frames(40);
+            Assert.Null(GameObject.Find("InputField"));
+            Assert.True(File.Exists(snapshot));
+        }
+
+        [Fact]
         public void AStrokeOfOnePointGrowsNoTreeAndTheLevelStartsOver()
         {
             Program.Boot("Tree");
