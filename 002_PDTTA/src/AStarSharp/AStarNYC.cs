@@ -96,11 +96,11 @@ public class AStarNYC
 		}
 
 		// Walks parents back until the start; the start itself is added once after the loop.
-		do
+		while (check != startNode && check != null)
 		{
 			Path.Add(check);
 			check = check.Parent;
-		}	while (check != startNode && check != null);
+		}
 
 		Path.Add(startNode);
 		Path.Reverse();
