@@ -80,11 +80,11 @@ namespace AStarSharp
             {
                 return null;
             }
-            do
+            while (pathNode != StartNode && pathNode != null)
             {
                 FinalPath.Add(pathNode);
                 pathNode = pathNode.Parent;
-            } while (pathNode != StartNode && pathNode != null);
+            }
             FinalPath.Add(StartNode);
             FinalPath.Reverse();
             return FinalPath;
