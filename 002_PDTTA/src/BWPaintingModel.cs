@@ -142,6 +142,7 @@ public class BWPaintingModel : IAIGrid
 
         LaneStep = fromGrid.LaneStep;
         EdgeThickness = fromGrid.EdgeThickness;
+        _snakeHasTail = fromGrid._snakeHasTail;
 
 
         TargetsData = new List<int>(fromGrid.TargetsData);
