@@ -8,9 +8,11 @@ public class BWSpecialEffects : MonoBehaviour
     [SerializeField] RendererGroup _rainOverlay;
     [SerializeField] float _rainTweenInOutDuration;
     float _rainAlpha;
+    Tween _rainTween;
 
     [SerializeField] RendererGroup _nightOverlay;
     float _nightAlpha;
+    Tween _nightTween;
     [SerializeField] float _nightTweenInOutDuration;
 
 
@@ -18,7 +20,8 @@ public class BWSpecialEffects : MonoBehaviour
     {
         // The tween starts from the current multiplier, so reversing mid-fade continues smoothly.
         // Enabling activates the overlay before fading to 1.
-        DOTween.To(() => _rainOverlay.AlphaMultiplier, x => _rainOverlay.AlphaMultiplier = x, enable ? 1 : 0, _rainTweenInOutDuration)
+        _rainTween?.Kill();
+        _rainTween = DOTween.To(() => _rainOverlay.AlphaMultiplier, x => _rainOverlay.AlphaMultiplier = x, enable ? 1 : 0, _rainTweenInOutDuration)
             .OnStart(enable ? (TweenCallback)(() => _rainOverlay.gameObject.SetActive(true)) : null)
             .OnComplete(enable ? null : (TweenCallback)(() => _rainOverlay.gameObject.SetActive(false)));
     }
@@ -29,7 +32,8 @@ public class BWSpecialEffects : MonoBehaviour
     /// </summary>
     public void TweenInOutNight(bool enable)
     {
-        DOTween.To(() => _nightOverlay.AlphaMultiplier, x => _nightOverlay.AlphaMultiplier = x, enable ? 1 : 0, _nightTweenInOutDuration)
+        _nightTween?.Kill();
+        _nightTween = DOTween.To(() => _nightOverlay.AlphaMultiplier, x => _nightOverlay.AlphaMultiplier = x, enable ? 1 : 0, _nightTweenInOutDuration)
             .OnStart(enable ? (TweenCallback)(() => _nightOverlay.gameObject.SetActive(true)) : null)
             .OnComplete(enable ? null : (TweenCallback)(() => _nightOverlay.gameObject.SetActive(false)));
     }
