@@ -79,7 +79,7 @@ public class BoogieWoogieProgressionManager : MonoSingleton<BoogieWoogieProgress
     }
 
     void HandleInput() {
-        if (_galleryMenuUI.IsOpen()) {
+        if (_galleryMenuUI != null && _galleryMenuUI.IsOpen()) {
             _galleryMenuUI.HandleInput();
         }
     }
@@ -358,16 +358,18 @@ public class BoogieWoogieProgressionManager : MonoSingleton<BoogieWoogieProgress
 
     public void TransposePaintingIcons(int stepSize = 3) {
         int lastUnlockedLevelIndex = BoogieWoogieManager.instance.UnlockedLevelIndex;
+        var originalSprites = new Sprite[lastUnlockedLevelIndex + 1];
+        for (int i = 0; i <= lastUnlockedLevelIndex; i++) {
+            originalSprites[i] = GetPaintingLocalData(i).PaintingSprite.sprite;
+        }
         for (int levelIndex = 0; levelIndex <= lastUnlockedLevelIndex; levelIndex++) {
             // Each painting takes the image of the level stepSize further on, wrapping over
             // unlocked levels; with 5 unlocked and step 3, level 4 takes level 2's image.
             int srcLevelIndex = (levelIndex + stepSize) % (lastUnlockedLevelIndex + 1);
             var dstLocalData = GetPaintingLocalData(levelIndex);
-            var srcLocalData = GetPaintingLocalData(srcLevelIndex);
             
-            // Sprites are read from icons that may already have been overwritten earlier in this
-            // pass, so images cycle rather than swap in one step.
-            dstLocalData.PaintingSprite.sprite = srcLocalData.PaintingSprite.sprite;
+            // Sprites are read from a copy taken before this pass, so images cycle in one step.
+            dstLocalData.PaintingSprite.sprite = originalSprites[srcLevelIndex];
         }
     }
 

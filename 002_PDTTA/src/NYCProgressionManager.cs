@@ -161,6 +161,12 @@ public class NYCProgressionManager : MonoBehaviour
     private void TransposePaintingIcons(int stepSize)
     {
         int lastUnlockedLevelIndex = GameProgressionData.UnlockedLevelIndex;
+        // Sprites are read from a copy taken before this pass, so images cycle in one step.
+        var originalSprites = new Sprite[lastUnlockedLevelIndex + 1];
+        for (int levelIndex = 0; levelIndex <= lastUnlockedLevelIndex; levelIndex++)
+        {
+            originalSprites[levelIndex] = GetPaintingLocalData(levelIndex)?.PaintingSprite.sprite;
+        }
         for (int levelIndex = 0; levelIndex <= lastUnlockedLevelIndex; levelIndex++)
         {
             int srcLevelIndex = (levelIndex + stepSize) % (lastUnlockedLevelIndex + 1);
@@ -168,7 +174,7 @@ public class NYCProgressionManager : MonoBehaviour
             PaintingLocalData srcLocalData = GetPaintingLocalData(srcLevelIndex);
             if (dstLocalData != null && srcLocalData != null)
             {
-                dstLocalData.PaintingSprite.sprite = srcLocalData.PaintingSprite.sprite;
+                dstLocalData.PaintingSprite.sprite = originalSprites[srcLevelIndex];
             }
         }
     }
