@@ -44,6 +44,9 @@ namespace BrilaNex.Core.Tweening
 
         void ReversePlayInternal()
         {
+            // Kills any running tween first, so two tweens never drive the same property.
+            Stop();
+
             // Swaps from and to before building the tween, so the shared tween code runs
             // backwards.
             SwapDirection();
