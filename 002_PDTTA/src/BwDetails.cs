@@ -58,8 +58,9 @@ public class BwDetails {
 
     public BwDetails() {
         Position = Vector3.zero;
-        // Starts with an empty list so CopyFrom can copy it without a null list.
+        // Starts with empty lists so CopyFrom can copy them without a null list.
         entranceIndicesToSkip = new();
+        storyTexts = new();
     }
 
     public void CopyFrom(BwDetails other) {
@@ -78,7 +79,7 @@ public class BwDetails {
         nrOfBumps = other.nrOfBumps;
         nrOfVictories = other.nrOfVictories;
         // Both lists are copied into new lists, so editing the copy leaves the source's lists
-        // unchanged; storyTexts throws here if the source list is null.
+        // unchanged.
         entranceIndicesToSkip = new List<int>(other.entranceIndicesToSkip);
         nrOfTargets = other.nrOfTargets;
         maxNrOfCrossingsPerTarget = other.maxNrOfCrossingsPerTarget;
