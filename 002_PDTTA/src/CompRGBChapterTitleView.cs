@@ -243,6 +243,7 @@ public class CompRGBChapterTitleView : MonoBehaviour
     public void Stop()
     {
         StopAllCoroutines();
+        CompRGBGlobalData.IsSimulation = false;
         
         _onCompleteAction?.Invoke();
     }
