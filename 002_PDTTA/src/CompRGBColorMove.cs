@@ -153,8 +153,9 @@ public class CompRGBColorMove : CompRGBPuzzleMove
     }
 
     /// <summary>
-    /// Simulates painting all neighbours of planeIndex and reports true if a color in use would
-    /// vanish. The clicked plane itself keeps its color in this simulation.
+    /// Simulates painting all neighbours of planeIndex (or planeIndex itself for a single-plane
+    /// move) and reports true if a color in use would vanish. In a neighbour move the clicked
+    /// plane keeps its color in this simulation.
     /// </summary>
     public bool KillsColor(int planeIndex, CompRGBPaintingModel model)
     {
@@ -171,7 +172,11 @@ public class CompRGBColorMove : CompRGBPuzzleMove
 
         var neighbour = model.Neighbours;
 
-        for (int i = 0; i < neighbour[planeIndex].Count; i++)
+        if (!Adjecent)
+        {
+            colorBefore[planeIndex] = planeToFloodFillIndex;
+        }
+        for (int i = 0; Adjecent && i < neighbour[planeIndex].Count; i++)
         {
             var neighbourIndex = neighbour[planeIndex][i];
             colorBefore[neighbourIndex] = planeToFloodFillIndex;
