@@ -119,7 +119,7 @@ public class CompRGBPaintingController
 		_puzzleActions = new List<CompRGBPuzzleAction>();
 
 		_paintingView = original.PaintingView;
-		_paintingView.SetController(this);
+		_paintingView?.SetController(this);
 
 		_solutionModel = original._solutionModel;
 
@@ -127,6 +127,8 @@ public class CompRGBPaintingController
 		OnStartPuzzle = original.OnStartPuzzle;
 
 		Interactable = original.Interactable;
+
+		NewCTSToken();
 
 	}
 
