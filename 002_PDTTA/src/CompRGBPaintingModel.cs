@@ -297,6 +297,7 @@ public class CompRGBPaintingModel : SimpleGrid<LinePuzzleTile>
     /// </summary>
     public static bool operator ==(CompRGBPaintingModel grid1, CompRGBPaintingModel grid2)
     {
+        if ((object)grid1 == null || (object)grid2 == null) return ReferenceEquals(grid1, grid2);
         if ((object)grid2 != null)
         {
             if(((object)grid1 != null && grid1.GridData.m_NrOfCells != grid2.GridData.m_NrOfCells)) return false;
@@ -310,6 +311,7 @@ public class CompRGBPaintingModel : SimpleGrid<LinePuzzleTile>
                 return false;
             }
         }
+        if (grid2.Planes.Count < grid1.Planes.Count) return false;
         for (int i = 0; i < grid1.Planes.Count; i++)
         {
             if (grid1.Planes[i].MaterialIndex != grid2.Planes[i].MaterialIndex)
