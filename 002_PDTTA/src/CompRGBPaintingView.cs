@@ -628,13 +628,13 @@ public class CompRGBPaintingView : MonoBehaviour
     }
 
     /// <summary>
-    /// The copy is shifted into world space and its UVs are taken back relative to the plane's
+    /// The copy is transformed into world space and its UVs are taken back relative to the plane's
     /// position, so UV zero is the plane centre.
     /// </summary>
     private Mesh CreateMeshFromPlane(int planeIndex)
     {
         var originalMesh = Planes[planeIndex].GetComponent<MeshFilter>().mesh;
-        var vertices = originalMesh.vertices.Select(p => p + Planes[planeIndex].transform.position).ToArray();
+        var vertices = originalMesh.vertices.Select(p => Planes[planeIndex].transform.TransformPoint(p)).ToArray();
         var mesh = new Mesh()
         {
             vertices = vertices,
