@@ -7,6 +7,9 @@ public class Fmod_TapToContinue : MonoBehaviour
 
     UnityEngine.Playables.PlayableDirector playDir;
 
+    // Director time seen on the previous frame; negative until the first frame.
+    double lastTime = -1.0;
+
     private void Start()
     {
         // Assumes a PlayableDirector is on this GameObject. If not, Update throws.
@@ -16,12 +19,15 @@ public class Fmod_TapToContinue : MonoBehaviour
     private void Update()
     {
         Debug.Log("Current time of the pointer thingy is " + playDir.time);
-        // Fires only on frames where the director time is approximately float.Epsilon, which is
-        // effectively zero. This can happen on several frames or on none.
-        if (Mathf.Approximately((float)playDir.time, float.Epsilon))
+        // Fires once when the director time starts at zero, or when it moves back past zero (loop or reset).
+        double t = playDir.time;
+        bool wrapped = lastTime >= 0.0 && t < lastTime;
+        bool startedAtZero = lastTime < 0.0 && Mathf.Approximately((float)t, 0f);
+        if (wrapped || startedAtZero)
         {
             FMODUnity.RuntimeManager.PlayOneShot(TapToContinueSFX, transform.position);
         }
+        lastTime = t;
     }
 
 }
