@@ -208,7 +208,9 @@ public class GalleryMenuUI : MonoBehaviour
         this.InvokeWithDelay(() => {
             OnOpenEnd?.Invoke();
             onCompleteAction?.Invoke();
-            _galleryMenuState = GalleryMenuState.Open;
+            if (_galleryMenuState == GalleryMenuState.Opening) {
+                _galleryMenuState = GalleryMenuState.Open;
+            }
         }, duration);
 
         foreach (var obj in ObjectsToOpenCloseAnimate) {
@@ -247,8 +249,10 @@ public class GalleryMenuUI : MonoBehaviour
         this.InvokeWithDelay(() => {
             OnCloseEnd?.Invoke();
             onCompleteAction?.Invoke();
-            _galleryMenuState = GalleryMenuState.Closed;
-            DisableAnimatedObjects();
+            if (_galleryMenuState == GalleryMenuState.Closing) {
+                _galleryMenuState = GalleryMenuState.Closed;
+                DisableAnimatedObjects();
+            }
         }, duration);
 
         foreach (var obj in ObjectsToOpenCloseAnimate) {
