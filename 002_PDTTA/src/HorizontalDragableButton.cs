@@ -83,6 +83,7 @@ public class HorizontalDragableButton : MonoBehaviour, IDragHandler, IBeginDragH
             // neighbour's old position as its slot.
             child.transform.DOMove(_currentSlotPos, _snapBackToOriginalPosTime);
             _currentSlotPos = childPos;
+            transform.SetSiblingIndex(siblingIndex + 1);
         }
         else if (screenPos.x < _currentSlotPos.x - _leftMarginBeforeSwap)
         {
@@ -99,6 +100,7 @@ public class HorizontalDragableButton : MonoBehaviour, IDragHandler, IBeginDragH
             Vector3 childPos = child.position;
             child.transform.DOMove(_currentSlotPos, _snapBackToOriginalPosTime);
             _currentSlotPos = childPos;
+            transform.SetSiblingIndex(siblingIndex - 1);
         }
     }
 }
