@@ -240,6 +240,7 @@ public class ButtonSWBetter2D : MonoBehaviour
         // was active.
         if (_pressed || _clicking || _selectedCount > 0)
         {
+            _selectedCount = Mathf.Min(_selectedCount, 1);
             Deselected();
         }
 
