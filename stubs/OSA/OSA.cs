@@ -218,6 +218,8 @@ namespace Com.TheFallenGames.OSA.DataHelpers
 
         public SimpleDataHelper(IOSA adapter) { _adapter = adapter; }
 
+        public int Count => _items.Count;
+
         public T this[int index] => _items[index];
 
         /// <summary>Adds the item; the adapter rebuilds its views, as one without insertion at an index does.</summary>

@@ -79,7 +79,10 @@ namespace MITEVEX
 
             if (ScrollAdapter.IsInitialized)
             {
-                AddGameSelectionPaintings();
+                if (ScrollAdapter.Data.Count == 0)
+                {
+                    AddGameSelectionPaintings();
+                }
             }
             else
             {
@@ -472,16 +475,23 @@ namespace MITEVEX
             newOrRecycled.frame.color = isLocked ? colorLocked : Color.white;
             newOrRecycled.titleSignBg.color = isLocked ? colorLocked : Color.white;
 
-            // Only locked items set these colors; an unlocked item reused from a locked one keeps
-            // the greyed parent and title colors.
+            // Unlocked items get back the parent and title colors the prefab started with.
             if(isLocked)
             {
                 newOrRecycled.titleSignBg.transform.parent.GetComponent<Image>().color = colorLocked;
+            }
+            else
+            {
+                newOrRecycled.titleSignBg.transform.parent.GetComponent<Image>().color = newOrRecycled.titleSignParentColor;
             }
 
             if (isLocked)
             {
                 newOrRecycled.titleText.GetComponent<TMP_Text>().color = titleColorLocked;
+            }
+            else
+            {
+                newOrRecycled.titleText.GetComponent<TMP_Text>().color = newOrRecycled.titleTextColor;
             }
         }
 
@@ -506,6 +516,8 @@ namespace MITEVEX
         public Localize titleText;
         public Image titleSignBg;
         public Image frame;
+        public Color titleSignParentColor;
+        public Color titleTextColor;
 
         /// <summary>
         /// Requires a GameLoaderViewData component on the item prefab root.
@@ -520,6 +532,8 @@ namespace MITEVEX
             button = gameLoaderViewData.Button;
             frame = gameLoaderViewData.Frame;
             titleSignBg = gameLoaderViewData.TitleSignBg;
+            titleSignParentColor = titleSignBg.transform.parent.GetComponent<Image>().color;
+            titleTextColor = titleText.GetComponent<TMP_Text>().color;
         }
     }
 }
