@@ -66,12 +66,14 @@ namespace MITEVEX
 			// The driven properties are registered again on each pass because SetLayoutHorizontal
 			// clears the tracker first.
 			m_Tracker.Add(this, rectTransform,
-				(axis == 0 ? DrivenTransformProperties.SizeDeltaX : DrivenTransformProperties.SizeDeltaY)
-				| (axis == 0 ? DrivenTransformProperties.AnchoredPositionX : DrivenTransformProperties.AnchoredPositionY));
+				(axis == 0 ? DrivenTransformProperties.SizeDeltaX : DrivenTransformProperties.SizeDeltaY));
 
-			// Collapses the vertical anchors to one value so sizeDelta gives the absolute height
+			// Collapses the anchors on the fitted axis to one value so sizeDelta gives the absolute size
 			// rather than an offset from stretched anchors.
-			rectTransform.anchorMax = new Vector2(rectTransform.anchorMax.x, rectTransform.anchorMin.y);
+			if (axis == 0)
+				rectTransform.anchorMax = new Vector2(rectTransform.anchorMin.x, rectTransform.anchorMax.y);
+			else
+				rectTransform.anchorMax = new Vector2(rectTransform.anchorMax.x, rectTransform.anchorMin.y);
 
 
 
