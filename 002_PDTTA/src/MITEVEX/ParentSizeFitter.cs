@@ -62,11 +62,10 @@ namespace MITEVEX
                 return;
 
 
-            // Registers the fitted size and position as driven so the inspector shows them as
+            // Registers the fitted size as driven so the inspector shows it as
             // controlled by this component.
             m_Tracker.Add(this, rectTransform,
-                (axis == 0 ? DrivenTransformProperties.SizeDeltaX : DrivenTransformProperties.SizeDeltaY)
-                | (axis == 0 ? DrivenTransformProperties.AnchoredPositionX : DrivenTransformProperties.AnchoredPositionY));
+                (axis == 0 ? DrivenTransformProperties.SizeDeltaX : DrivenTransformProperties.SizeDeltaY));
 
 
             //the anchors are hardcoded, so its best that way
