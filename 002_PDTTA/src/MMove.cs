@@ -69,9 +69,8 @@ public class MMove : MonoBehaviour
                 case MoveDir.eLeft:
                     _rotationAxis = Vector3.forward;
                     m_RaycastDir = Vector3.left;
-                    // For a left roll this reaches across the half width plus the half height,
-                    // while the right roll reaches only the half width.
-                    m_MaxDistance = bounds.extents.x + bounds.extents.y;
+                    // For a left roll this reaches across the half width, as the right roll does.
+                    m_MaxDistance = bounds.extents.x;
                     for (int i = 0; i < maxLength; i++)
                     {
                         _boxCastCenter.x = bounds.center.x;
