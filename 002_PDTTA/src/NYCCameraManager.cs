@@ -285,9 +285,9 @@ public class NYCCameraManager : MonoBehaviour
                     }
                     else
                     {
-                        scale = distortion.ScaleStartEndValue.x + (levelIndex-distortion.ScaleStartEndValue.x) *
+                        scale = distortion.ScaleStartEndValue.x + (levelIndex-distortion.DistortionStartEndIndex.x) *
                             (distortion.ScaleStartEndValue.y - distortion.ScaleStartEndValue.x)/
-                            (distortion.ScaleStartEndValue.y - distortion.ScaleStartEndValue.x);
+                            (distortion.DistortionStartEndIndex.y - distortion.DistortionStartEndIndex.x);
                     }
                     
                     _specialEffects.TweenInOutLensDistortion(intensity, scale);
@@ -344,9 +344,9 @@ public class NYCCameraManager : MonoBehaviour
                     }
                     else
                     {
-                        scale = distortion.ScaleStartEndValue.x + (levelIndex-distortion.ScaleStartEndValue.x) *
+                        scale = distortion.ScaleStartEndValue.x + (levelIndex-distortion.DistortionStartEndIndex.x) *
                             (distortion.ScaleStartEndValue.y - distortion.ScaleStartEndValue.x)/
-                            (distortion.ScaleStartEndValue.y - distortion.ScaleStartEndValue.x);
+                            (distortion.DistortionStartEndIndex.y - distortion.DistortionStartEndIndex.x);
                     }
 	                
                     _specialEffects.SetDistortion(intensity, scale);
