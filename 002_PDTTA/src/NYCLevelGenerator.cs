@@ -240,11 +240,13 @@ public class NYCLevelGenerator : MonoBehaviour
 
     private void FillGridDetails(int levelIndex)
     {
-        // Past the authored levels each new level grows by two rows from whatever the previous
-        // call left.
+        // Past the authored levels each level has two rows more than the one before, counted
+        // from the last authored level.
         if (_levelGenerationData.levels.Count <= levelIndex)
         {
-            _gridDetails.Rows += 2;
+            var lastIndex = _levelGenerationData.levels.Count - 1;
+            var baseRows = lastIndex >= 0 ? _levelGenerationData.levels[lastIndex].Rows : _startRows;
+            _gridDetails.Rows = baseRows + 2 * (levelIndex - lastIndex);
         }
         else
         {
@@ -291,9 +293,15 @@ public class NYCLevelGenerator : MonoBehaviour
 
     private int GetColsForLevelIndex(int levelIndex)
     {
-        // Repeats CalculateCols for any level from its row count alone; the cell size cancels out,
-        // so only rows and aspect matter.
-        var value = Mathf.CeilToInt(GetRowsForLevelIndex(levelIndex) * _cellWorldSize * Camera.main.aspect / _cellWorldSize);
+        // Repeats FillGridDetails for any level from its row count and camera state; the cell size
+        // cancels out, so only rows, camera state and aspect matter.
+        var rows = GetRowsForLevelIndex(levelIndex);
+        if (rows % 2 == 0)
+            rows++;
+        var cameraState = levelIndex < _levelGenerationData.levels.Count ? _levelGenerationData.levels[levelIndex].CameraState : _gridDetails.CameraState;
+        if (!NYCCameraManager.IsFullScreenCamera(cameraState))
+            return rows;
+        var value = Mathf.CeilToInt(rows * _cellWorldSize * Camera.main.aspect / _cellWorldSize);
         if (value % 2 == 0)
             value++;
         return value;
@@ -718,7 +726,8 @@ public class NYCLevelGenerator : MonoBehaviour
         
         for (var i = 0; i < filteredForbiddenRow.Count(); i++)
         {
-            rowsToKeep.Add(filteredForbiddenRow.ElementAt(i));
+            if (!forbiddenIndices2.Contains(filteredForbiddenRow.ElementAt(i)))
+                rowsToKeep.Add(filteredForbiddenRow.ElementAt(i));
         }
         
         var numberOfRedRows = Mathf.CeilToInt(_gridDetails.FigurativeRedRowPercentage * _gridDetails.FigurativeRowPercentage * rowsToKeep.Count);
