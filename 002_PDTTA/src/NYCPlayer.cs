@@ -198,8 +198,8 @@ public class NYCPlayer : MonoBehaviour
 
         var swipe = GetSwipe(obj.SwipeScreenDelta);
 
-        // Other and None swipes keep Right here and so still move right.
-        PlayerMoveDir moveDir = PlayerMoveDir.Right;
+        // Other and None swipes keep None here and so are ignored.
+        PlayerMoveDir moveDir = PlayerMoveDir.None;
         switch (swipe)
         {
             case SwipeType.Left:
