@@ -265,6 +265,7 @@ namespace NYCity
             Vector2 targetPos = destinationCell != -1 ? _grid.GetWorldPos(destinationCell) : _grid.GetWorldPosNoBoundaries(GetCellCoord(destinationIndex).x, GetCellCoord(destinationIndex).y);
             
             transform.position = targetPos._xyp(_carZ);
+            _currentIndex = destinationIndex;
         }
 
         IEnumerator MoveToIndexOnLaneAsync(int destinationIndex, bool jumpTo = false) {
