@@ -31,9 +31,9 @@ namespace NYCity {
         public void StartSimulation()
         {
             // childCount includes every car spawned so far, so the loop runs until the count
-            // exceeds MaxCarsPerLane, ending with MaxCarsPerLane + 1 cars when the lane starts
+            // reaches MaxCarsPerLane, ending with MaxCarsPerLane cars when the lane starts
             // empty.
-            while (transform.childCount <= _scenario.MaxCarsPerLane) {
+            while (transform.childCount < _scenario.MaxCarsPerLane) {
                 CarBehaviour car = Spawn();
 					
                 if (_scenario.LaneType == NYCTileState.FigurativeLaneBlue) {
@@ -107,7 +107,7 @@ namespace NYCity {
         }
 
         public void ReturnPoolObjects() {
-            foreach (Transform myTransform in transform) {
+            foreach (Transform myTransform in transform.GetChildren()) {
                 ReturnCarToPool(myTransform.GetComponent<CarBehaviour>());
             }
         }
