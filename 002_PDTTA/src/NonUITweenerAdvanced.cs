@@ -43,6 +43,7 @@ public class NonUITweenerAdvanced : MonoBehaviour
     private void ReversePlayInternal()
     {
         SwapDirection();
+        _tweenObjects.Clear();
         
         
         for (var i = 0; i < _animations.Count; i++)
@@ -50,9 +51,12 @@ public class NonUITweenerAdvanced : MonoBehaviour
             HandleTween(_animations[i]);
         }
 
+        if (_tweenObjects.Count == 0) { SwapDirection(); return; }
+
+        var remainingTweens = _tweenObjects.Count;
         foreach (var tweenObject in _tweenObjects)
         {
-            tweenObject.OnKill(SwapDirection);
+            tweenObject.OnKill(() => { if (--remainingTweens == 0) SwapDirection(); });
         }
         // The reverse-complete event is attached to the first tween in the list only.
         _tweenObjects[0].OnComplete(() => { onReversePlayComplete?.Invoke(); });
@@ -71,23 +75,25 @@ public class NonUITweenerAdvanced : MonoBehaviour
     public void Play()
     {
         onPlayStart?.Invoke();
+        _tweenObjects.Clear();
 
         // Tracks the longest duration so the complete event fires from the tween that ends last.
-        // Delay is not counted, and ties keep the earlier index. Durations 0.5, 2, 2 pick index 1.
+        // Delay is not counted, and ties keep the earlier entry. Durations 0.5, 2, 2 pick the second entry.
         var indexOfMaxDurationAnim = 0;
         var maxDurationAnim = 0f;
         for (var i = 0; i < _animations.Count; i++)
         {
             var animData = _animations[i];
+            var firstTweenIndex = _tweenObjects.Count;
             HandleTween(animData);
             if (animData.duration > maxDurationAnim)
             {
                 maxDurationAnim = animData.duration;
-                indexOfMaxDurationAnim = i;
+                indexOfMaxDurationAnim = firstTweenIndex;
             }
         }
 
-        _tweenObjects[indexOfMaxDurationAnim].OnComplete(() => { onPlayComplete?.Invoke(); });
+        if (indexOfMaxDurationAnim < _tweenObjects.Count) _tweenObjects[indexOfMaxDurationAnim].OnComplete(() => { onPlayComplete?.Invoke(); });
     }
 
     public void ReversePlay()
@@ -97,7 +103,7 @@ public class NonUITweenerAdvanced : MonoBehaviour
 
     public void Stop()
     {
-        if (_tweenObjects is not null) _tweenObjects[0].Kill();
+        if (_tweenObjects is not null) foreach (var tween in _tweenObjects) tween.Kill();
     }
 
     /// <summary>
@@ -113,29 +119,30 @@ public class NonUITweenerAdvanced : MonoBehaviour
 
         objectToAnimate.SetActive(true);
         
-        // The list holds only the tweens built by this call.
-        _tweenObjects.Clear();
+        // Tweens built by this call start at this index in the list.
+        var firstNewTween = _tweenObjects.Count;
 
         switch (animData.animationType)
         {
             case UIAnimationTypes.Move:
-                _tweenObjects.Add(TweenerShared.MoveWorld(animData, this.gameObject));
+                _tweenObjects.Add(TweenerShared.MoveWorld(animData, objectToAnimate));
                 break;
             case UIAnimationTypes.LocalMove:
-                _tweenObjects.Add(TweenerShared.MoveLocal(animData, this.gameObject));
+                _tweenObjects.Add(TweenerShared.MoveLocal(animData, objectToAnimate));
                 break;
             case UIAnimationTypes.Scale:
-                _tweenObjects.Add(TweenerShared.Scale(animData, gameObject));
+                _tweenObjects.Add(TweenerShared.Scale(animData, objectToAnimate));
                 break;
             case UIAnimationTypes.Fade:
-                _tweenObjects.AddRange(TweenerShared.Fade(animData, gameObject));
+                _tweenObjects.AddRange(TweenerShared.Fade(animData, objectToAnimate));
                 break;
             default:
                 throw new ArgumentOutOfRangeException();
         }
 
-        foreach (var tween in _tweenObjects)
+        for (var t = firstNewTween; t < _tweenObjects.Count; t++)
         {
+            var tween = _tweenObjects[t];
             tween.SetDelay(animData.delay);
             tween.SetEase(animData.easeType);
 

@@ -38,8 +38,8 @@ public static class TweenerShared
         List<Tweener> fadeTweeners = new List<Tweener>();
         UnityEngine.Renderer[] rs = objectToAnimate.GetComponentsInChildren<UnityEngine.Renderer>();
         
-        // Returns null, not an empty list, when no renderer is found.
-        if (rs.Length == 0) return null;
+        // Returns an empty list when no renderer is found.
+        if (rs.Length == 0) return fadeTweeners;
         
         if (animData.useFrom)
         {
