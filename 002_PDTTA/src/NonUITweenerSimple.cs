@@ -54,9 +54,12 @@ public class NonUITweenerSimple : MonoBehaviour
 		
 		HandleTween();
 
+		if (_tweenObjects.Count == 0) { SwapDirection(); return; }
+
+		var restored = false;
 		foreach (var tweenObject in _tweenObjects)
 		{
-			tweenObject.OnKill(SwapDirection);
+			tweenObject.OnKill(() => { if (restored) return; restored = true; SwapDirection(); });
 		}
 		_tweenObjects[0].OnComplete(() => { onReversePlayComplete?.Invoke(); });
 	}
@@ -76,7 +79,7 @@ public class NonUITweenerSimple : MonoBehaviour
 
 		// For a fade over several renderers, completion is tied to the first tweener. All of them
 		// share duration, delay and ease.
-		_tweenObjects[0].OnComplete(() => { onPlayComplete?.Invoke(); });
+		if (_tweenObjects.Count > 0) _tweenObjects[0].OnComplete(() => { onPlayComplete?.Invoke(); });
 	}
 
 	public void ReversePlay()
@@ -86,7 +89,7 @@ public class NonUITweenerSimple : MonoBehaviour
 
 	public void Stop()
 	{
-		if (_tweenObjects is not null) _tweenObjects[0].Kill();
+		if (_tweenObjects is not null && _tweenObjects.Count > 0) _tweenObjects[0].Kill();
 	}
 
 	private void HandleTween()
@@ -171,8 +174,8 @@ public class NonUITweenerSimple : MonoBehaviour
 		System.Collections.Generic.List<Tweener> fadeTweeners = new System.Collections.Generic.List<Tweener>();
 		UnityEngine.Renderer[] rs = objectToAnimate.GetComponentsInChildren<UnityEngine.Renderer>();
 		
-		// Returns null, not an empty list, when no renderer is found.
-		if (rs.Length == 0) return null;
+		// Returns an empty list when no renderer is found.
+		if (rs.Length == 0) return fadeTweeners;
 		
 		if (useFrom)
 		{
