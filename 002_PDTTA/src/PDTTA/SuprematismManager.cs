@@ -23,6 +23,7 @@ namespace PDTTA
 		private int _seed;
 		int _unlockedLevelIndex;
 		bool _requestReset;
+		private readonly HashSet<SprShape> _rotatingShapes = new HashSet<SprShape>();
 
 		public int PuzzleComplexity = 2;
 
@@ -501,9 +502,9 @@ namespace PDTTA
 			GameObject shape = obj.gameObject;
 			SprShape shapeData = shape.GetComponent<SprShape>();
 
-			// Only face-down shapes start a flip; Flipped becomes true when the tween ends, so a
-			// second click mid-rotation starts another tween.
-			if (!shapeData.Flipped)
+			// Only face-down shapes start a flip; Flipped becomes true when the tween ends, and a
+			// shape already rotating up is skipped.
+			if (!shapeData.Flipped && _rotatingShapes.Add(shapeData))
 			{
 				Tween.Value(0.0f, 180, (x) => OnShapeRotating(x, shape), SuprematismManager.instance.ShapeRotationDuration, 0, SuprematismManager.instance.ShapeRotationCurve, Tween.LoopType.None, null, () => OnShapeFlipped(shapeData), true);
 			}
@@ -516,6 +517,7 @@ namespace PDTTA
 
 		private void OnShapeFlipped(SprShape shapeData)
 		{
+			_rotatingShapes.Remove(shapeData);
 			shapeData.Flipped = true;
 			// The shape is recorded before the group check so a mismatch also flips back the shape
 			// just picked.
@@ -681,7 +683,7 @@ namespace PDTTA
 			onGameLoaded?.Invoke();
 		}
 
-		public int UnlockedLevelIndex { get; set; }
+		public int UnlockedLevelIndex { get => _unlockedLevelIndex; set => _unlockedLevelIndex = value; }
 		public void ResetProgress()
 		{
 		}
