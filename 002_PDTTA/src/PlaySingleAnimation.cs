@@ -23,6 +23,7 @@ public class PlaySingleAnimation : MonoBehaviour
         get { return _clip; }
         set
         {
+            _clip = value;
             var clip = AnimationClipPlayable.Create(playableGraph, value);
             playableOutput.SetSourcePlayable(clip);
         }
@@ -34,7 +35,7 @@ public class PlaySingleAnimation : MonoBehaviour
 
     void OnEnable()
     {
-        // Each enable builds a new graph, and OnDisable destroys it.
+        // Each enable builds a new graph, and OnDisable or a played clip destroys it.
         playableGraph = PlayableGraph.Create();
         playableGraph.SetTimeUpdateMode(DirectorUpdateMode.GameTime);
         playableOutput = AnimationPlayableOutput.Create(playableGraph, "Animation", GetComponent<Animator>());
@@ -65,6 +66,10 @@ public class PlaySingleAnimation : MonoBehaviour
     {
         // PlayClip creates a new graph and stores it in playableGraph. That graph is destroyed
         // once clip.length seconds have passed.
+        if (playableGraph.IsValid())
+        {
+            playableGraph.Destroy();
+        }
         AnimationPlayableUtilities.PlayClip(GetComponent<Animator>(), clip, out playableGraph);
         yield return new WaitForSeconds(clip.length);
         playableGraph.Destroy();
