@@ -46,8 +46,12 @@ public class Popup : MonoBehaviour
 		_prevNavH = horizontal;
 
 		// With two buttons, either direction toggles the selection. While nothing is selected,
-		// input does nothing.
-		if (rightDown && _selectedBtn == YesBtn)
+		// either direction selects the yes button.
+		if ((rightDown || leftDown) && _selectedBtn == null)
+		{
+			SelectButton(YesBtn);
+		}
+		else if (rightDown && _selectedBtn == YesBtn)
 		{
 			SelectButton(NoBtn);
 		}
@@ -239,6 +243,7 @@ public class Popup : MonoBehaviour
 		InputFieldComp.ActivateInputField();
 		// The callback receives the typed text, then the field is overwritten with a fixed
 		// acknowledgement.
+		InputFieldComp.onEndEdit.RemoveAllListeners();
 		InputFieldComp.onEndEdit.AddListener(s =>
 		{
 			inputFieldaction?.Invoke(InputFieldComp.text);
@@ -272,6 +277,7 @@ public class Popup : MonoBehaviour
 		InputParent.gameObject.SetActive(true);
 
 		InputFieldComp.ActivateInputField();
+		InputFieldComp.onEndEdit.RemoveAllListeners();
 		InputFieldComp.onEndEdit.AddListener(s =>
 		{
 			if (string.IsNullOrEmpty(InputFieldComp.text))
