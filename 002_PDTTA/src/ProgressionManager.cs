@@ -230,7 +230,7 @@ public class ProgressionManager : MonoBehaviour
     }
     void Update()
     {
-        if (_galleryMenuUI.IsOpen())
+        if (_galleryMenuUI != null && _galleryMenuUI.IsOpen())
         {
             _galleryMenuUI.HandleInput();
         }
@@ -703,14 +703,20 @@ public class ProgressionManager : MonoBehaviour
     public void TransposePaintingIcons(int stepSize = 3)
     {
         int lockedLevelIndex = MondrianManager.instance.UnlockedLevelIndex;
+        if (lockedLevelIndex == 0) return;
+        // Sprites are read from a copy taken before this pass, so images cycle in one step.
+        var originalSprites = new Sprite[lockedLevelIndex + 1];
+        for(int i = 0; i <= lockedLevelIndex; i++)
+        {
+            originalSprites[i] = GetPaintingLocalData(i).PaintingSprite.sprite;
+        }
         for(int i = 0; i <= lockedLevelIndex; i++)
         {
             int nextValidIndex = (i + stepSize) % lockedLevelIndex;
 
             PaintingLocalData paintingLocalData = GetPaintingLocalData(i);
-            PaintingLocalData paintingLocalDataSwap = GetPaintingLocalData(nextValidIndex);
 
-            paintingLocalData.PaintingSprite.sprite = paintingLocalDataSwap.PaintingSprite.sprite;
+            paintingLocalData.PaintingSprite.sprite = originalSprites[nextValidIndex];
         }
     }
 
