@@ -112,7 +112,7 @@ public class PuzzleMoveIndicators : MonoBehaviour
         {
             Vector3 firstPos = _moveIndicators[0].transform.localPosition;
             Vector3 lastPos = _moveIndicators[_moveIndicators.Count - 1].transform.localPosition;
-            Vector3 centerPos = (lastPos - firstPos) * 0.5f;
+            Vector3 centerPos = (lastPos + firstPos) * 0.5f;
             _connector = Instantiate(_moveIndicatorConnectorPrefab, transform);
             // The connector is 12% of a cell wide and as tall as the distance between the end
             // tiles. For example, a cell width of 2 gives 0.24.
