@@ -178,6 +178,7 @@ public class RedTreeManager: MonoSingleton<RedTreeManager>, IGame
   private bool _isJudging;
   private bool _treeFullyGrown;
   private bool _levelDataLoaded;
+  private bool _isTakingSnapshot;
 
   public List<TreeAuctionDetails> CachedLevelData;
 
@@ -340,7 +341,7 @@ public class RedTreeManager: MonoSingleton<RedTreeManager>, IGame
     // Once the tree is grown and judged, the buttons and judging view show only while the mouse
     // button is up.
     if(_drawingCompleted && _treeFullyGrown && !_isJudging 
-      && !MonoSingleton<GameManager>.instance.IsPointerOverUIElement())
+      && !_isTakingSnapshot && !MonoSingleton<GameManager>.instance.IsPointerOverUIElement())
     {
       ShowNavigationBtns(!Input.GetMouseButton(0));
       GetComponent<JudgingStage>().ShowJudging(!Input.GetMouseButton(0));
@@ -451,6 +452,7 @@ public class RedTreeManager: MonoSingleton<RedTreeManager>, IGame
     _drawingCompleted = false;
     _isJudging = false;
     _treeFullyGrown = false;
+    _isTakingSnapshot = false;
 
   }
 
@@ -887,6 +889,7 @@ public class RedTreeManager: MonoSingleton<RedTreeManager>, IGame
     }
 
     _handleDrawingInput = false;
+    _isTakingSnapshot = true;
     KeepPaintingBtn.interactable = false;
     RedoLevelBtn.interactable = false;
 
