@@ -63,13 +63,14 @@ public class SellPainting : MonoBehaviour
     }
 
     /// <summary>
-    /// Redraws until the value changes. Integer Random.Range excludes the max, hence +1: (100, 200)
+    /// Redraws until the value changes, if the range allows. Integer Random.Range excludes the max, hence +1: (100, 200)
     /// gives 100 to 200.
     /// </summary>
     private void ChangePrice()
     {
         int beforePrice = _paintingPrice;
-        while (beforePrice == _paintingPrice)
+        _paintingPrice = Random.Range(MinMax.x, MinMax.y + 1);
+        while (beforePrice == _paintingPrice && MinMax.x != MinMax.y)
         {
             _paintingPrice = Random.Range(MinMax.x, MinMax.y + 1);
         }
