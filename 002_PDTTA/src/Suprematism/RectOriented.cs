@@ -27,9 +27,9 @@ namespace Suprematism
         public float Width => (P2 - P1).magnitude;
 
         /// <summary>
-        /// This adds half the width and height along the world axes, so it ignores the rotation.
+        /// This is the midpoint of the diagonal from P1 to P3, so it holds under rotation.
         /// </summary>
-        public Vector2 Center => new Vector2(P1.x + Width / 2, P1.y + Height / 2);
+        public Vector2 Center => (P1 + P3) * 0.5f;
 
         public float Angle
         {
