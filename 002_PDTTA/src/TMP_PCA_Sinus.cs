@@ -38,9 +38,10 @@ public class TMP_PCA_Sinus : MonoBehaviour
     {
         foreach (var t in _tweeners)
         {
-            // Killing with complete set to true snaps characters to an end state instead of
+            // Rewinding before killing returns characters to their start offset instead of
             // leaving them mid-bob.
-            t.Kill(true);
+            t.Rewind();
+            t.Kill();
         }
     }
 }

@@ -122,8 +122,9 @@ namespace DG.Tweening
             if (active && parent == null) Kill();
         }
 
-        /// <summary>Back to the start of the first loop (used by sequences replaying their content).</summary>
-        internal void Rewind()
+        /// <summary>Back to the start of the first loop without firing callbacks (used by sequences
+        /// replaying their content, and before a kill).</summary>
+        public void Rewind()
         {
             if (!_started || _atStart) return;
             _atStart = true;
