@@ -28,6 +28,7 @@ public class TMP_PCA_TypeEffect : MonoBehaviour
     private Sequence _seq;
     private DOTweenTMPAnimator _animator;
     private Tweener _tweener;
+    private string _tweenText;
     [SerializeField] private Ease _fadeEase;
     [SerializeField] private Ease _scaleEase;
     [SerializeField] private bool _showWordsIsoLetters;
@@ -66,6 +67,12 @@ public class TMP_PCA_TypeEffect : MonoBehaviour
 
     public IEnumerator StartTypeWriteEffectCoroutine()
     {
+        if (_tweener != null)
+        {
+            _tweener.Kill();
+            _tweener = null;
+            _tmp.text = _tweenText;
+        }
         // The short wait lets TextMesh Pro build its text info before characters are indexed.
         yield return new WaitForSeconds(.1f);
         _tmp.ForceMeshUpdate();
@@ -152,18 +159,18 @@ public class TMP_PCA_TypeEffect : MonoBehaviour
                     }
                 }
 
-                if (_showWordsIsoLetters == true)
+                if (_showWordsIsoLetters == true && wordTracker < _tmp.textInfo.wordCount)
                 {
                     var charInfo = _tmp.textInfo.wordInfo[wordTracker];
                     // The word counter advances once the index passes the current word's last
-                    // character; text must have at least one word.
+                    // character, and stops after the last word.
                     if (i >= charInfo.lastCharacterIndex + 1)
                     {
                         wordTracker++;
                         _seq.AppendInterval(delayBetweenCharactersMinMax);
                     }
                 }
-                else
+                else if (_showWordsIsoLetters == false)
                 {
                     _seq.AppendInterval(delayBetweenCharactersMinMax);
                 }
@@ -177,6 +184,7 @@ public class TMP_PCA_TypeEffect : MonoBehaviour
         {
             var counter = 0;
             var originalTextTweenCopy = _originalText;
+            _tweenText = originalTextTweenCopy;
             // Fallback mode tweens a counter and shows that many leading characters; duration is
             // length times a random per-character delay.
             _tweener = DOTween.To(() => counter, x =>
