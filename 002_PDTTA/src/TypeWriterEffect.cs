@@ -56,6 +56,10 @@ public class TypeWriterEffect : MonoBehaviour
 	[MyButton]
 	public void StartTypeWriteEffect()
 	{
+		if (gameObject.activeInHierarchy == false)
+		{
+			gameObject.transform.root.gameObject.SetActive(true);
+		}
 		StartCoroutine(StartTypeWriteEffectCoroutine());
 	}
 
@@ -209,7 +213,14 @@ public class TypeWriterEffect : MonoBehaviour
 			{
 				// In per-word mode the count jumps to just past the end of the current word, so
 				// whole words appear at once.
-				counter = _tmp.textInfo.wordInfo[wordCounter].lastCharacterIndex + 1; //Set count to last character index of word. 1 is sentinel.
+				if (wordCounter < _tmp.textInfo.wordCount)
+				{
+					counter = _tmp.textInfo.wordInfo[wordCounter].lastCharacterIndex + 1; //Set count to last character index of word. 1 is sentinel.
+				}
+				else
+				{
+					counter = totalVisibleCharacters;
+				}
 			}
 
 			int visibleCount = counter % (totalVisibleCharacters + 1);
@@ -230,7 +241,7 @@ public class TypeWriterEffect : MonoBehaviour
 
 				int lastVisibleChar = 0;
 
-				if (PerWord == true)
+				if (PerWord == true && wordCounter < _tmp.textInfo.wordCount)
 				{
 					lastVisibleChar = _tmp.textInfo.wordInfo[wordCounter].firstCharacterIndex;
 				}

@@ -164,6 +164,7 @@ namespace TMPro
             if (lineStart < count) lines.Add(Line(lines.Count, lineStart, count - 1, box));
 
             info.lineCount = lines.Count;
+            info.wordCount = words.Count;
             info.lineInfo = new TMP_LineInfo[Capacity(lines.Count, 2)];
             lines.CopyTo(info.lineInfo);
             info.wordInfo = new TMP_WordInfo[Capacity(words.Count, 16)];

@@ -8,6 +8,7 @@ namespace TMPro
     {
         public int characterCount;
         public int lineCount;
+        public int wordCount;
         public TMP_CharacterInfo[] characterInfo = new TMP_CharacterInfo[0];
         public TMP_LineInfo[] lineInfo = new TMP_LineInfo[0];
         public TMP_WordInfo[] wordInfo = new TMP_WordInfo[0];
