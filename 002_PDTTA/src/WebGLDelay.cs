@@ -18,12 +18,13 @@ public static class WebGLDelay
         {
             // On cancellation the coroutine stops and the task ends as cancelled rather than
             // completed.
-            cancellationToken.Register(() =>
+            var registration = cancellationToken.Register(() =>
             {
                 // Stop coroutine and cancel task result
                 task.Stop();
                 tcs.TrySetCanceled(cancellationToken);
             });
+            tcs.Task.ContinueWith(_ => registration.Dispose(), TaskContinuationOptions.ExecuteSynchronously);
         }
         return tcs.Task;
     }
