@@ -13,9 +13,9 @@ namespace BrilaNex.Core
 
         public void Set(int _layerIndex)
         {
-            // Out-of-range values are ignored, and 0 is rejected too, so the stored layer stays as
+            // Out-of-range values are ignored, so the stored layer stays as
             // it was.
-            if (_layerIndex > 0 && _layerIndex < 32)
+            if (_layerIndex >= 0 && _layerIndex < 32)
             {
                 m_LayerIndex = _layerIndex;
             }
