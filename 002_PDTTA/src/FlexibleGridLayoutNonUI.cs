@@ -149,7 +149,7 @@ public class FlexibleGridLayoutNonUI : MonoBehaviour
             var item = transform.GetChild(i);
 
             var cellXPos = (cellSize.x * columnx) + (spacing.x * columnx) + _padding.left + (assumingXCellIsMinimum ? differenceBetweenCells * columnx : 0f) * 0.5f;
-            var cellYPos = (cellSize.y * rowy) + (spacing.y * rowy) + _padding.bottom + (assumingXCellIsMinimum ? 0f : differenceBetweenCells * rowy) * 0.5f;
+            var cellYPos = (cellSize.y * rowy) + (spacing.y * rowy) + _padding.top + (assumingXCellIsMinimum ? 0f : differenceBetweenCells * rowy) * 0.5f;
             // Rows go downwards, so y is negated.
             item.localPosition = new Vector3(cellXPos, -cellYPos);
             var scale = item.localScale;

@@ -160,12 +160,12 @@ namespace BrilaNex.Core.UI
                         // parenthesised expression.
                         var xPos = cellSize.x * columnCount + spacing.x * columnCount + padding.left + (setX ?   cellDifferenceShim* (columns) : 0f)
                             * 0.5f;
-                        var yPos = cellSize.y * rowCount + spacing.y * rowCount + padding.bottom + (setX ? 0f : cellDifferenceShim* (rows)  )
+                        var yPos = cellSize.y * rowCount + spacing.y * rowCount + padding.top + (setX ? 0f : cellDifferenceShim* (rows)  )
                             * 0.5f;
 
                         // A partly filled row can only be the last one, since children fill rows
                         // in order.
-                        if (rowCount == rows-1 && centerOutlineLastRow)
+                        if (rowCount == (rectChildren.Count - 1) / columns && centerOutlineLastRow)
                         {
                             xPos += partial;
                         }
