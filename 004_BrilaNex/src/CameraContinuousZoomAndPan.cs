@@ -46,15 +46,15 @@ public class CameraContinuousZoomAndPan : MonoBehaviour
         float invert; 
         if (_invertScroll)
         {
-            invert = scrollY > 0 ? 1 : -1;
+            invert = scrollY < 0 ? 1 : -1;
         }
         else
         {
             invert = scrollY < 0 ? 1 : -1;
         }
         
-        // With inversion on, both the sign choice and this factor flip, so positive scroll gives
-        // -1 * 1 = -1 in either mode; only the sign of scrollY matters, not its size.
+        // With inversion on, this factor flips the direction of the zoom;
+        // only the sign of scrollY matters, not its size.
         UpdateOrthographicSize((_invertScroll?-1f:1f) * invert * _zoomSpeed * _desiredOrthographicSize * Time.deltaTime);
     }
 

@@ -55,7 +55,7 @@ namespace Tests.BrilaNex
 
         [Theory]
         [InlineData(1f, false, 2f)]
-        [InlineData(1f, true, 2f)]
+        [InlineData(1f, true, 8f)]
         [InlineData(-1f, false, 8f)]
         public void ZoomClampsTheDesiredSizeAndResetRestoresTheCamera(float scroll, bool invert, float clamped)
         {
