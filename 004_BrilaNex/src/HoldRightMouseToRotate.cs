@@ -36,7 +36,7 @@ public class HoldRightMouseToRotate : MonoBehaviour
 
         // A follow speed of 1 reaches the target in one frame; smaller values ease toward it each
         // frame.
-        var rot = Mathf.Lerp(curEulers.y, _desiredYRot, _followSpeed);
+        var rot = Mathf.LerpAngle(curEulers.y, _desiredYRot, _followSpeed);
         
         transform.rotation = Quaternion.Euler(curEulers.x, rot, curEulers.z);
         

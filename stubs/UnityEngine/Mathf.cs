@@ -37,6 +37,14 @@ namespace UnityEngine
         /// <summary>Blend from a to b, with t clamped to 0..1.</summary>
         public static float Lerp(float a, float b, float t) => a + (b - a) * Clamp01(t);
 
+        /// <summary>Blend from angle a to angle b in degrees the short way round, with t clamped to 0..1.</summary>
+        public static float LerpAngle(float a, float b, float t)
+        {
+            float delta = Repeat(b - a, 360f);
+            if (delta > 180f) delta -= 360f;
+            return a + delta * Clamp01(t);
+        }
+
         /// <summary>Where value lies between a and b, as 0..1 (0 when a equals b).</summary>
         public static float InverseLerp(float a, float b, float value) => a != b ? Clamp01((value - a) / (b - a)) : 0f;
 
