@@ -40,13 +40,13 @@ public class InfiniteCubeGrid3D
 
     /// <summary>
     /// Floor makes negative coordinates map to the lower cell, e.g. x = -0.1 with size 1 gives
-    /// index -1. Origin is not subtracted before dividing.
+    /// index -1. Origin is subtracted before dividing.
     /// </summary>
     public Vector3 GetCellCenterWorldSpace(float x, float y, float z)
     {
-        var xIndex = (int)(Mathf.Floor(x / CellSize.x));
-        var yIndex = (int)(Mathf.Floor(y / CellSize.y));
-        var zIndex = (int)(Mathf.Floor(z / CellSize.z));
+        var xIndex = (int)(Mathf.Floor((x - Origin.x) / CellSize.x));
+        var yIndex = (int)(Mathf.Floor((y - Origin.y) / CellSize.y));
+        var zIndex = (int)(Mathf.Floor((z - Origin.z) / CellSize.z));
         return GetCellWorldPosFromIndex(xIndex, yIndex, zIndex);
     }
 

@@ -120,8 +120,8 @@ namespace Tests.BrilaNex
         }
 
         [Theory]
-        [InlineData(false, 11.5f, 3f, -0.5f, 9.5f)]
-        [InlineData(true, 11f, 2f, -1f, 9f)]
+        [InlineData(false, 11.5f, 3f, -0.5f, -0.5f)]
+        [InlineData(true, 11f, 2f, -1f, -1f)]
         public void CubeGridGivesCellPositionsFromIndices(bool centerOnGrid, float x, float y, float z, float xOfNegativeCell)
         {
             var grid = new InfiniteCubeGrid3D(new Vector3(1, 2, 1), new Vector3(10, 0, 0), centerOnGrid);
