@@ -52,7 +52,9 @@ namespace MITEVEX.Core
             if (_preserveAspect && _fitScreen)
             {
                 //fit screen
-                float width = cam.orthographicSize * 2;
+                float width = cam.orthographic
+                    ? cam.orthographicSize * 2
+                    : 2f * Mathf.Abs(transform.position.z - cam.transform.position.z) * Mathf.Tan(cam.fieldOfView * 0.5f * Mathf.Deg2Rad);
                 float fitWidth = width * ar / transform.localScale.x; 
                 float fitHeight = width / transform.localScale.y;
                 float fit = Mathf.Min(fitWidth, fitHeight);
@@ -77,7 +79,7 @@ namespace MITEVEX.Core
                     // Frustum height at the z distance is 2·d·tan(FOV/2), so d = 10 at 90° gives
                     // 20.
                     float b = 2f * distance * Mathf.Tan(cam.fieldOfView * 0.5f * Mathf.Deg2Rad);
-                    float a = b * cam.aspect;
+                    float a = _preserveAspect ? b * _arOriginal : b * cam.aspect;
                     tr.localScale = new Vector3(a, b, tr.localScale.z);
                 }
             }
