@@ -12,12 +12,17 @@ public class ShowOneButtonPopupHelper : MonoBehaviour
 	[SerializeField, TermsPopup]
 	private string _btnLocaTerm;
 	public UnityAction _btnAction;
+	[SerializeField]
+	private UnityEvent _btnEvent;
 	public void ShowOneButtonPopup()
 	{
 		// Terms are translated at click time, so the current language is used.
 		string message = LocalizationManager.GetTranslation(_messageLocaTerm);
 		string btn = LocalizationManager.GetTranslation(_btnLocaTerm);
-		// This always overwrites; a null _btnAction leaves the button only closing the popup.
-		PopupService.instance.ShowPopup(PopupService.PopupType.OneButton, true, message, btn, "",  _btnAction);
+		UnityAction action = _btnAction;
+		if (action == null && _btnEvent != null)
+			action = _btnEvent.Invoke;
+		// This always overwrites; with no action set, the button only closes the popup.
+		PopupService.instance.ShowPopup(PopupService.PopupType.OneButton, true, message, btn, "",  action);
 	}
 }
