@@ -14,7 +14,11 @@ public class VisibleOnIOSAndroidOnly : MonoBehaviour
 	
 	public void SetActiveCheckPlatform( bool active )
 	{
-		// The object is hidden on every platform, whatever value is passed.
+		// The object is shown only on iOS and Android, and only when active is true.
+#if UNITY_IOS || UNITY_ANDROID
+		gameObject.SetActive(active);
+#else
 		gameObject.SetActive(false);
+#endif
 	}
 }
