@@ -175,6 +175,15 @@ namespace Tests.Game
             Engine.Key(KeyCode.Escape);
             Engine.Frames(20);
             Assert.True(Menu.IsClosed());
+            // opened again while it is still closing, the menu stays open and shown
+            OpenMenu();
+            Menu.HideMenu();
+            Menu.ShowMenu();
+            Engine.Frames(20);
+            Assert.True(Menu.IsOpen());
+            Assert.NotNull(GameObject.Find("GameManager/UI/Menu"));
+            Menu.HideMenu(animated: false);
+            Engine.Frames(2);
 
             OpenMenu();
             Transform icons = Live<GalleriesMenu>().GalleryContainer.transform;
@@ -296,6 +305,22 @@ namespace Tests.Game
             Assert.Equal(shown ?? "Your e-mail?", Popup.Message.text);
             Assert.Equal(stillOpen ? null : typed, got);
             Assert.Equal(stillOpen, Game.IsPopupVisible());
+        }
+
+        [Fact]
+        public void ASecondInputPopupRunsOnlyItsOwnAction()
+        {
+            Program.Boot("FrontDesk");
+            var got = new List<string>();
+            foreach (string typed in new[] { "first", "second" })
+            {
+                Game.ShowPopup(PopupType.OneButtonActionInput, "Your name?", inputSubmitTxt: "Done",
+                    inputfieldBtnAction: s => got.Add(typed + ": " + s), inputFieldEmptyMsg: "Please fill in your name.");
+                Program.Apply("type InputField = " + typed);
+            }
+
+            Assert.Equal(new[] { "first: first", "second: second" }, got);
+            Assert.False(Game.IsPopupVisible());
         }
 
         [Theory]

@@ -186,7 +186,9 @@ namespace Tests.Game
             NYCLevelGrid grid = Grid;
             LaneManager lane = grid.VisualComponent.TrafficManager.GetComponentsInChildren<LaneManager>().Single();
             Assert.Equal(grid.FigurativeRowsRed.Single(), lane.LaneIndex);
-            CarBehaviour car = lane.GetComponentsInChildren<CarBehaviour>().First();
+            // the entrance row stays free, and the lane holds no more cars than its scenario allows
+            Assert.NotEqual(grid.GetEntranceCoord(0).y, lane.LaneIndex);
+            CarBehaviour car = lane.GetComponentsInChildren<CarBehaviour>().Single();
             float laneY = grid.GetWorldPos(0, lane.LaneIndex).y;
 
             var xs = new List<float>();
@@ -200,6 +202,8 @@ namespace Tests.Game
             Assert.Equal(2f * Time.deltaTime, xs[2] - xs[1], 3);
             Assert.Contains(xs.Zip(xs.Skip(1), (a, b) => b - a), dx => dx < -1f);
             Assert.True(xs.Max() > grid.Pos.x + grid.WorldWidth / 2);
+            // only the cell the car stands on is marked, not the one it started on
+            Assert.InRange(Enumerable.Range(0, grid.Cols).Count(x => grid[x, lane.LaneIndex].IsState(NYCTileState.Car)), 0, 1);
         }
 
         [Fact]

@@ -240,6 +240,9 @@ namespace Tests.Game
             // no snapshot until the artist has a name
             Assert.Equal("What's your artist name?", GameObject.Find("Message").GetComponent<TMP_Text>().text);
             Program.Apply("type InputField = Ada");
+            Engine.Frames(2);
+            // while the snapshot is taken, keep cannot be pressed a second time
+            Assert.False(Tree.KeepPaintingBtn.interactable);
             Engine.Frames(40);
             Assert.Equal(1, Tree.GetCurrentAuctionData().PaintingsCompleted);
             Assert.True(File.Exists(Path.Combine(DataPath, "SaveData", "TheRedTree", "ArtAuctionGalleryImage_0_0.png")));

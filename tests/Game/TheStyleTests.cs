@@ -364,6 +364,11 @@ namespace Tests.Game
             Assert.Equal(0, controller.PaintingModel.Planes[0].MaterialIndex);
             Assert.False(red.MoveHasEffect(1, controller.PaintingModel)); // red already
             Assert.Equal(1, finished);
+            // a colour move paints only its plane: over the one red plane it takes red off the
+            // painting, over the white one it does not
+            var yellow = Move<CompRGBColorMove>("Yellow");
+            Assert.True(yellow.KillsColor(1, controller.PaintingModel));
+            Assert.False(yellow.KillsColor(0, controller.PaintingModel));
         }
 
         [Fact]
