@@ -15,7 +15,7 @@ namespace WelneRia.Swizzle
 		{
 			// The (byte) casts are needed because the Color32 constructor takes four bytes and the
 			// literals would otherwise be int.
-			return new Color32(i.b, (byte)0, i.r, extraParameter);
+			return new Color32(i.b, 0, i.r, extraParameter);
 		}
 
 		/// <summary>
@@ -25,111 +25,111 @@ namespace WelneRia.Swizzle
 		/// </summary>
 		public static Color32 _b0gr(this Color32 i)
 		{
-			return new Color32(i.b, (byte)0, i.g, i.r);
+			return new Color32(i.b, 0, i.g, i.r);
 		}
 
 		public static Color32 _b0gg(this Color32 i)
 		{
 			// Copying one source channel into two slots is allowed. For example, (10, 20, 30, 40)
 			// gives (30, 0, 20, 20).
-			return new Color32(i.b, (byte)0, i.g, i.g);
+			return new Color32(i.b, 0, i.g, i.g);
 		}
 
 		public static Color32 _b0gb(this Color32 i)
 		{
-			return new Color32(i.b, (byte)0, i.g, i.b);
+			return new Color32(i.b, 0, i.g, i.b);
 		}
 
 		public static Color32 _b0ga(this Color32 i)
 		{
-			return new Color32(i.b, (byte)0, i.g, i.a);
+			return new Color32(i.b, 0, i.g, i.a);
 		}
 
 		public static Color32 _b0g0(this Color32 i)
 		{
-			return new Color32(i.b, (byte)0, i.g, (byte)0);
+			return new Color32(i.b, 0, i.g, 0);
 		}
 
 		public static Color32 _b0g1(this Color32 i)
 		{
 			// The '1' slot is 255, the top of the byte range, so this alpha is fully opaque in
 			// Unity's 0-255 Color32 scale. For example, (10, 20, 30, 40) gives (30, 0, 20, 255).
-			return new Color32(i.b, (byte)0, i.g, (byte)255);
+			return new Color32(i.b, 0, i.g, 255);
 		}
 
 		public static Color32 _b0gp(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, (byte)0, i.g, extraParameter);
+			return new Color32(i.b, 0, i.g, extraParameter);
 		}
 
 		public static Color32 _b0br(this Color32 i)
 		{
-			return new Color32(i.b, (byte)0, i.b, i.r);
+			return new Color32(i.b, 0, i.b, i.r);
 		}
 
 		public static Color32 _b0bg(this Color32 i)
 		{
-			return new Color32(i.b, (byte)0, i.b, i.g);
+			return new Color32(i.b, 0, i.b, i.g);
 		}
 
 		public static Color32 _b0bb(this Color32 i)
 		{
-			return new Color32(i.b, (byte)0, i.b, i.b);
+			return new Color32(i.b, 0, i.b, i.b);
 		}
 
 		public static Color32 _b0ba(this Color32 i)
 		{
-			return new Color32(i.b, (byte)0, i.b, i.a);
+			return new Color32(i.b, 0, i.b, i.a);
 		}
 
 		public static Color32 _b0b0(this Color32 i)
 		{
-			return new Color32(i.b, (byte)0, i.b, (byte)0);
+			return new Color32(i.b, 0, i.b, 0);
 		}
 
 		public static Color32 _b0b1(this Color32 i)
 		{
-			return new Color32(i.b, (byte)0, i.b, (byte)255);
+			return new Color32(i.b, 0, i.b, 255);
 		}
 
 		public static Color32 _b0bp(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, (byte)0, i.b, extraParameter);
+			return new Color32(i.b, 0, i.b, extraParameter);
 		}
 
 		public static Color32 _b0ar(this Color32 i)
 		{
-			return new Color32(i.b, (byte)0, i.a, i.r);
+			return new Color32(i.b, 0, i.a, i.r);
 		}
 
 		public static Color32 _b0ag(this Color32 i)
 		{
-			return new Color32(i.b, (byte)0, i.a, i.g);
+			return new Color32(i.b, 0, i.a, i.g);
 		}
 
 		public static Color32 _b0ab(this Color32 i)
 		{
-			return new Color32(i.b, (byte)0, i.a, i.b);
+			return new Color32(i.b, 0, i.a, i.b);
 		}
 
 		public static Color32 _b0aa(this Color32 i)
 		{
-			return new Color32(i.b, (byte)0, i.a, i.a);
+			return new Color32(i.b, 0, i.a, i.a);
 		}
 
 		public static Color32 _b0a0(this Color32 i)
 		{
-			return new Color32(i.b, (byte)0, i.a, (byte)0);
+			return new Color32(i.b, 0, i.a, 0);
 		}
 
 		public static Color32 _b0a1(this Color32 i)
 		{
-			return new Color32(i.b, (byte)0, i.a, (byte)255);
+			return new Color32(i.b, 0, i.a, 255);
 		}
 
 		public static Color32 _b0ap(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, (byte)0, i.a, extraParameter);
+			return new Color32(i.b, 0, i.a, extraParameter);
 		}
 
 		/// <summary>
@@ -138,72 +138,72 @@ namespace WelneRia.Swizzle
 		/// </summary>
 		public static Color32 _b00r(this Color32 i)
 		{
-			return new Color32(i.b, (byte)0, (byte)0, i.r);
+			return new Color32(i.b, 0, 0, i.r);
 		}
 
 		public static Color32 _b00g(this Color32 i)
 		{
-			return new Color32(i.b, (byte)0, (byte)0, i.g);
+			return new Color32(i.b, 0, 0, i.g);
 		}
 
 		public static Color32 _b00b(this Color32 i)
 		{
-			return new Color32(i.b, (byte)0, (byte)0, i.b);
+			return new Color32(i.b, 0, 0, i.b);
 		}
 
 		public static Color32 _b00a(this Color32 i)
 		{
-			return new Color32(i.b, (byte)0, (byte)0, i.a);
+			return new Color32(i.b, 0, 0, i.a);
 		}
 
 		public static Color32 _b000(this Color32 i)
 		{
-			return new Color32(i.b, (byte)0, (byte)0, (byte)0);
+			return new Color32(i.b, 0, 0, 0);
 		}
 
 		public static Color32 _b001(this Color32 i)
 		{
-			return new Color32(i.b, (byte)0, (byte)0, (byte)255);
+			return new Color32(i.b, 0, 0, 255);
 		}
 
 		public static Color32 _b00p(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, (byte)0, (byte)0, extraParameter);
+			return new Color32(i.b, 0, 0, extraParameter);
 		}
 
 		public static Color32 _b01r(this Color32 i)
 		{
-			return new Color32(i.b, (byte)0, (byte)255, i.r);
+			return new Color32(i.b, 0, 255, i.r);
 		}
 
 		public static Color32 _b01g(this Color32 i)
 		{
-			return new Color32(i.b, (byte)0, (byte)255, i.g);
+			return new Color32(i.b, 0, 255, i.g);
 		}
 
 		public static Color32 _b01b(this Color32 i)
 		{
-			return new Color32(i.b, (byte)0, (byte)255, i.b);
+			return new Color32(i.b, 0, 255, i.b);
 		}
 
 		public static Color32 _b01a(this Color32 i)
 		{
-			return new Color32(i.b, (byte)0, (byte)255, i.a);
+			return new Color32(i.b, 0, 255, i.a);
 		}
 
 		public static Color32 _b010(this Color32 i)
 		{
-			return new Color32(i.b, (byte)0, (byte)255, (byte)0);
+			return new Color32(i.b, 0, 255, 0);
 		}
 
 		public static Color32 _b011(this Color32 i)
 		{
-			return new Color32(i.b, (byte)0, (byte)255, (byte)255);
+			return new Color32(i.b, 0, 255, 255);
 		}
 
 		public static Color32 _b01p(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, (byte)0, (byte)255, extraParameter);
+			return new Color32(i.b, 0, 255, extraParameter);
 		}
 
 		/// <summary>
@@ -213,32 +213,32 @@ namespace WelneRia.Swizzle
 		/// </summary>
 		public static Color32 _b0pr(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, (byte)0, extraParameter, i.r);
+			return new Color32(i.b, 0, extraParameter, i.r);
 		}
 
 		public static Color32 _b0pg(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, (byte)0, extraParameter, i.g);
+			return new Color32(i.b, 0, extraParameter, i.g);
 		}
 
 		public static Color32 _b0pb(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, (byte)0, extraParameter, i.b);
+			return new Color32(i.b, 0, extraParameter, i.b);
 		}
 
 		public static Color32 _b0pa(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, (byte)0, extraParameter, i.a);
+			return new Color32(i.b, 0, extraParameter, i.a);
 		}
 
 		public static Color32 _b0p0(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, (byte)0, extraParameter, (byte)0);
+			return new Color32(i.b, 0, extraParameter, 0);
 		}
 
 		public static Color32 _b0p1(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, (byte)0, extraParameter, (byte)255);
+			return new Color32(i.b, 0, extraParameter, 255);
 		}
 
 		/// <summary>
@@ -247,7 +247,7 @@ namespace WelneRia.Swizzle
 		/// </summary>
 		public static Color32 _b0pp(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, (byte)0, extraParameter, extraParameter);
+			return new Color32(i.b, 0, extraParameter, extraParameter);
 		}
 
 		/// <summary>
@@ -255,249 +255,249 @@ namespace WelneRia.Swizzle
 		/// </summary>
 		public static Color32 _b1rr(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, i.r, i.r);
+			return new Color32(i.b, 255, i.r, i.r);
 		}
 
 		public static Color32 _b1rg(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, i.r, i.g);
+			return new Color32(i.b, 255, i.r, i.g);
 		}
 
 		public static Color32 _b1rb(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, i.r, i.b);
+			return new Color32(i.b, 255, i.r, i.b);
 		}
 
 		public static Color32 _b1ra(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, i.r, i.a);
+			return new Color32(i.b, 255, i.r, i.a);
 		}
 
 		public static Color32 _b1r0(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, i.r, (byte)0);
+			return new Color32(i.b, 255, i.r, 0);
 		}
 
 		public static Color32 _b1r1(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, i.r, (byte)255);
+			return new Color32(i.b, 255, i.r, 255);
 		}
 
 		public static Color32 _b1rp(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, (byte)255, i.r, extraParameter);
+			return new Color32(i.b, 255, i.r, extraParameter);
 		}
 
 		public static Color32 _b1gr(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, i.g, i.r);
+			return new Color32(i.b, 255, i.g, i.r);
 		}
 
 		public static Color32 _b1gg(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, i.g, i.g);
+			return new Color32(i.b, 255, i.g, i.g);
 		}
 
 		public static Color32 _b1gb(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, i.g, i.b);
+			return new Color32(i.b, 255, i.g, i.b);
 		}
 
 		public static Color32 _b1ga(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, i.g, i.a);
+			return new Color32(i.b, 255, i.g, i.a);
 		}
 
 		public static Color32 _b1g0(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, i.g, (byte)0);
+			return new Color32(i.b, 255, i.g, 0);
 		}
 
 		public static Color32 _b1g1(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, i.g, (byte)255);
+			return new Color32(i.b, 255, i.g, 255);
 		}
 
 		public static Color32 _b1gp(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, (byte)255, i.g, extraParameter);
+			return new Color32(i.b, 255, i.g, extraParameter);
 		}
 
 		public static Color32 _b1br(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, i.b, i.r);
+			return new Color32(i.b, 255, i.b, i.r);
 		}
 
 		public static Color32 _b1bg(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, i.b, i.g);
+			return new Color32(i.b, 255, i.b, i.g);
 		}
 
 		public static Color32 _b1bb(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, i.b, i.b);
+			return new Color32(i.b, 255, i.b, i.b);
 		}
 
 		public static Color32 _b1ba(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, i.b, i.a);
+			return new Color32(i.b, 255, i.b, i.a);
 		}
 
 		public static Color32 _b1b0(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, i.b, (byte)0);
+			return new Color32(i.b, 255, i.b, 0);
 		}
 
 		public static Color32 _b1b1(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, i.b, (byte)255);
+			return new Color32(i.b, 255, i.b, 255);
 		}
 
 		public static Color32 _b1bp(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, (byte)255, i.b, extraParameter);
+			return new Color32(i.b, 255, i.b, extraParameter);
 		}
 
 		public static Color32 _b1ar(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, i.a, i.r);
+			return new Color32(i.b, 255, i.a, i.r);
 		}
 
 		public static Color32 _b1ag(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, i.a, i.g);
+			return new Color32(i.b, 255, i.a, i.g);
 		}
 
 		public static Color32 _b1ab(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, i.a, i.b);
+			return new Color32(i.b, 255, i.a, i.b);
 		}
 
 		public static Color32 _b1aa(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, i.a, i.a);
+			return new Color32(i.b, 255, i.a, i.a);
 		}
 
 		public static Color32 _b1a0(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, i.a, (byte)0);
+			return new Color32(i.b, 255, i.a, 0);
 		}
 
 		public static Color32 _b1a1(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, i.a, (byte)255);
+			return new Color32(i.b, 255, i.a, 255);
 		}
 
 		public static Color32 _b1ap(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, (byte)255, i.a, extraParameter);
+			return new Color32(i.b, 255, i.a, extraParameter);
 		}
 
 		public static Color32 _b10r(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, (byte)0, i.r);
+			return new Color32(i.b, 255, 0, i.r);
 		}
 
 		public static Color32 _b10g(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, (byte)0, i.g);
+			return new Color32(i.b, 255, 0, i.g);
 		}
 
 		public static Color32 _b10b(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, (byte)0, i.b);
+			return new Color32(i.b, 255, 0, i.b);
 		}
 
 		public static Color32 _b10a(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, (byte)0, i.a);
+			return new Color32(i.b, 255, 0, i.a);
 		}
 
 		public static Color32 _b100(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, (byte)0, (byte)0);
+			return new Color32(i.b, 255, 0, 0);
 		}
 
 		public static Color32 _b101(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, (byte)0, (byte)255);
+			return new Color32(i.b, 255, 0, 255);
 		}
 
 		public static Color32 _b10p(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, (byte)255, (byte)0, extraParameter);
+			return new Color32(i.b, 255, 0, extraParameter);
 		}
 
 		public static Color32 _b11r(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, (byte)255, i.r);
+			return new Color32(i.b, 255, 255, i.r);
 		}
 
 		public static Color32 _b11g(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, (byte)255, i.g);
+			return new Color32(i.b, 255, 255, i.g);
 		}
 
 		public static Color32 _b11b(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, (byte)255, i.b);
+			return new Color32(i.b, 255, 255, i.b);
 		}
 
 		public static Color32 _b11a(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, (byte)255, i.a);
+			return new Color32(i.b, 255, 255, i.a);
 		}
 
 		public static Color32 _b110(this Color32 i)
 		{
-			return new Color32(i.b, (byte)255, (byte)255, (byte)0);
+			return new Color32(i.b, 255, 255, 0);
 		}
 
 		public static Color32 _b111(this Color32 i)
 		{
 			// Only the red slot depends on the input, taken from its blue channel. For example,
 			// (10, 20, 30, 40) gives (30, 255, 255, 255).
-			return new Color32(i.b, (byte)255, (byte)255, (byte)255);
+			return new Color32(i.b, 255, 255, 255);
 		}
 
 		public static Color32 _b11p(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, (byte)255, (byte)255, extraParameter);
+			return new Color32(i.b, 255, 255, extraParameter);
 		}
 
 		public static Color32 _b1pr(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, (byte)255, extraParameter, i.r);
+			return new Color32(i.b, 255, extraParameter, i.r);
 		}
 
 		public static Color32 _b1pg(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, (byte)255, extraParameter, i.g);
+			return new Color32(i.b, 255, extraParameter, i.g);
 		}
 
 		public static Color32 _b1pb(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, (byte)255, extraParameter, i.b);
+			return new Color32(i.b, 255, extraParameter, i.b);
 		}
 
 		public static Color32 _b1pa(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, (byte)255, extraParameter, i.a);
+			return new Color32(i.b, 255, extraParameter, i.a);
 		}
 
 		public static Color32 _b1p0(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, (byte)255, extraParameter, (byte)0);
+			return new Color32(i.b, 255, extraParameter, 0);
 		}
 
 		public static Color32 _b1p1(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, (byte)255, extraParameter, (byte)255);
+			return new Color32(i.b, 255, extraParameter, 255);
 		}
 
 		public static Color32 _b1pp(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, (byte)255, extraParameter, extraParameter);
+			return new Color32(i.b, 255, extraParameter, extraParameter);
 		}
 
 		/// <summary>
@@ -526,12 +526,12 @@ namespace WelneRia.Swizzle
 
 		public static Color32 _bpr0(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, extraParameter, i.r, (byte)0);
+			return new Color32(i.b, extraParameter, i.r, 0);
 		}
 
 		public static Color32 _bpr1(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, extraParameter, i.r, (byte)255);
+			return new Color32(i.b, extraParameter, i.r, 255);
 		}
 
 		public static Color32 _bprp(this Color32 i, byte extraParameter)
@@ -561,12 +561,12 @@ namespace WelneRia.Swizzle
 
 		public static Color32 _bpg0(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, extraParameter, i.g, (byte)0);
+			return new Color32(i.b, extraParameter, i.g, 0);
 		}
 
 		public static Color32 _bpg1(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, extraParameter, i.g, (byte)255);
+			return new Color32(i.b, extraParameter, i.g, 255);
 		}
 
 		public static Color32 _bpgp(this Color32 i, byte extraParameter)
@@ -596,12 +596,12 @@ namespace WelneRia.Swizzle
 
 		public static Color32 _bpb0(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, extraParameter, i.b, (byte)0);
+			return new Color32(i.b, extraParameter, i.b, 0);
 		}
 
 		public static Color32 _bpb1(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, extraParameter, i.b, (byte)255);
+			return new Color32(i.b, extraParameter, i.b, 255);
 		}
 
 		public static Color32 _bpbp(this Color32 i, byte extraParameter)
@@ -631,12 +631,12 @@ namespace WelneRia.Swizzle
 
 		public static Color32 _bpa0(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, extraParameter, i.a, (byte)0);
+			return new Color32(i.b, extraParameter, i.a, 0);
 		}
 
 		public static Color32 _bpa1(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, extraParameter, i.a, (byte)255);
+			return new Color32(i.b, extraParameter, i.a, 255);
 		}
 
 		public static Color32 _bpap(this Color32 i, byte extraParameter)
@@ -646,72 +646,72 @@ namespace WelneRia.Swizzle
 
 		public static Color32 _bp0r(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, extraParameter, (byte)0, i.r);
+			return new Color32(i.b, extraParameter, 0, i.r);
 		}
 
 		public static Color32 _bp0g(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, extraParameter, (byte)0, i.g);
+			return new Color32(i.b, extraParameter, 0, i.g);
 		}
 
 		public static Color32 _bp0b(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, extraParameter, (byte)0, i.b);
+			return new Color32(i.b, extraParameter, 0, i.b);
 		}
 
 		public static Color32 _bp0a(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, extraParameter, (byte)0, i.a);
+			return new Color32(i.b, extraParameter, 0, i.a);
 		}
 
 		public static Color32 _bp00(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, extraParameter, (byte)0, (byte)0);
+			return new Color32(i.b, extraParameter, 0, 0);
 		}
 
 		public static Color32 _bp01(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, extraParameter, (byte)0, (byte)255);
+			return new Color32(i.b, extraParameter, 0, 255);
 		}
 
 		public static Color32 _bp0p(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, extraParameter, (byte)0, extraParameter);
+			return new Color32(i.b, extraParameter, 0, extraParameter);
 		}
 
 		public static Color32 _bp1r(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, extraParameter, (byte)255, i.r);
+			return new Color32(i.b, extraParameter, 255, i.r);
 		}
 
 		public static Color32 _bp1g(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, extraParameter, (byte)255, i.g);
+			return new Color32(i.b, extraParameter, 255, i.g);
 		}
 
 		public static Color32 _bp1b(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, extraParameter, (byte)255, i.b);
+			return new Color32(i.b, extraParameter, 255, i.b);
 		}
 
 		public static Color32 _bp1a(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, extraParameter, (byte)255, i.a);
+			return new Color32(i.b, extraParameter, 255, i.a);
 		}
 
 		public static Color32 _bp10(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, extraParameter, (byte)255, (byte)0);
+			return new Color32(i.b, extraParameter, 255, 0);
 		}
 
 		public static Color32 _bp11(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, extraParameter, (byte)255, (byte)255);
+			return new Color32(i.b, extraParameter, 255, 255);
 		}
 
 		public static Color32 _bp1p(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, extraParameter, (byte)255, extraParameter);
+			return new Color32(i.b, extraParameter, 255, extraParameter);
 		}
 
 		public static Color32 _bppr(this Color32 i, byte extraParameter)
@@ -736,12 +736,12 @@ namespace WelneRia.Swizzle
 
 		public static Color32 _bpp0(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, extraParameter, extraParameter, (byte)0);
+			return new Color32(i.b, extraParameter, extraParameter, 0);
 		}
 
 		public static Color32 _bpp1(this Color32 i, byte extraParameter)
 		{
-			return new Color32(i.b, extraParameter, extraParameter, (byte)255);
+			return new Color32(i.b, extraParameter, extraParameter, 255);
 		}
 
 		/// <summary>
@@ -781,12 +781,12 @@ namespace WelneRia.Swizzle
 
 		public static Color32 _arr0(this Color32 i)
 		{
-			return new Color32(i.a, i.r, i.r, (byte)0);
+			return new Color32(i.a, i.r, i.r, 0);
 		}
 
 		public static Color32 _arr1(this Color32 i)
 		{
-			return new Color32(i.a, i.r, i.r, (byte)255);
+			return new Color32(i.a, i.r, i.r, 255);
 		}
 
 		public static Color32 _arrp(this Color32 i, byte extraParameter)
@@ -823,12 +823,12 @@ namespace WelneRia.Swizzle
 		{
 			// The '0' alpha makes the result fully transparent whatever the input alpha was. For
 			// example, (10, 20, 30, 40) gives (40, 10, 20, 0).
-			return new Color32(i.a, i.r, i.g, (byte)0);
+			return new Color32(i.a, i.r, i.g, 0);
 		}
 
 		public static Color32 _arg1(this Color32 i)
 		{
-			return new Color32(i.a, i.r, i.g, (byte)255);
+			return new Color32(i.a, i.r, i.g, 255);
 		}
 
 		public static Color32 _argp(this Color32 i, byte extraParameter)
@@ -858,12 +858,12 @@ namespace WelneRia.Swizzle
 
 		public static Color32 _arb0(this Color32 i)
 		{
-			return new Color32(i.a, i.r, i.b, (byte)0);
+			return new Color32(i.a, i.r, i.b, 0);
 		}
 
 		public static Color32 _arb1(this Color32 i)
 		{
-			return new Color32(i.a, i.r, i.b, (byte)255);
+			return new Color32(i.a, i.r, i.b, 255);
 		}
 
 		public static Color32 _arbp(this Color32 i, byte extraParameter)
@@ -895,12 +895,12 @@ namespace WelneRia.Swizzle
 
 		public static Color32 _ara0(this Color32 i)
 		{
-			return new Color32(i.a, i.r, i.a, (byte)0);
+			return new Color32(i.a, i.r, i.a, 0);
 		}
 
 		public static Color32 _ara1(this Color32 i)
 		{
-			return new Color32(i.a, i.r, i.a, (byte)255);
+			return new Color32(i.a, i.r, i.a, 255);
 		}
 
 		public static Color32 _arap(this Color32 i, byte extraParameter)
@@ -912,22 +912,22 @@ namespace WelneRia.Swizzle
 		{
 			// Red is read into both the green and alpha slots, and blue is forced to 0. For
 			// example, (10, 20, 30, 40) gives (40, 10, 0, 10).
-			return new Color32(i.a, i.r, (byte)0, i.r);
+			return new Color32(i.a, i.r, 0, i.r);
 		}
 
 		public static Color32 _ar0g(this Color32 i)
 		{
-			return new Color32(i.a, i.r, (byte)0, i.g);
+			return new Color32(i.a, i.r, 0, i.g);
 		}
 
 		public static Color32 _ar0b(this Color32 i)
 		{
-			return new Color32(i.a, i.r, (byte)0, i.b);
+			return new Color32(i.a, i.r, 0, i.b);
 		}
 
 		public static Color32 _ar0a(this Color32 i)
 		{
-			return new Color32(i.a, i.r, (byte)0, i.a);
+			return new Color32(i.a, i.r, 0, i.a);
 		}
 
 	}

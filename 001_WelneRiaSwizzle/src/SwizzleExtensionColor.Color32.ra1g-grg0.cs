@@ -20,17 +20,17 @@ namespace WelneRia.Swizzle
             // The Color32 constructor takes its arguments in r, g, b, a order, so argument
             // position decides which output slot each source lands in. Swapping two arguments
             // silently produces a different swizzle from the one the name promises.
-            return new Color32(i.r, i.a, (byte) 0xff, i.g);
+            return new Color32(i.r, i.a, 0xff, i.g);
         }
 
         public static Color32 _ra1b(this Color32 i)
         {
-            return new Color32(i.r, i.a, (byte) 0xff, i.b);
+            return new Color32(i.r, i.a, 0xff, i.b);
         }
 
         public static Color32 _ra1a(this Color32 i)
         {
-            return new Color32(i.r, i.a, (byte) 0xff, i.a);
+            return new Color32(i.r, i.a, 0xff, i.a);
         }
 
         /// <summary>
@@ -39,12 +39,12 @@ namespace WelneRia.Swizzle
         /// </summary>
         public static Color32 _ra10(this Color32 i)
         {
-            return new Color32(i.r, i.a, (byte) 0xff, (byte) 0x00);
+            return new Color32(i.r, i.a, 0xff, 0x00);
         }
 
         public static Color32 _ra11(this Color32 i)
         {
-            return new Color32(i.r, i.a, (byte) 0xff, (byte) 0xff);
+            return new Color32(i.r, i.a, 0xff, 0xff);
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace WelneRia.Swizzle
         /// </summary>
         public static Color32 _ra1p(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, i.a, (byte) 0xff, extraParameter);
+            return new Color32(i.r, i.a, 0xff, extraParameter);
         }
 
         /// <summary>
@@ -83,12 +83,12 @@ namespace WelneRia.Swizzle
 
         public static Color32 _rap0(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, i.a, extraParameter, (byte) 0x00);
+            return new Color32(i.r, i.a, extraParameter, 0x00);
         }
 
         public static Color32 _rap1(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, i.a, extraParameter, (byte) 0xff);
+            return new Color32(i.r, i.a, extraParameter, 0xff);
         }
 
         /// <summary>
@@ -106,142 +106,142 @@ namespace WelneRia.Swizzle
         /// </summary>
         public static Color32 _r0rr(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, i.r, i.r);
+            return new Color32(i.r, 0x00, i.r, i.r);
         }
 
         public static Color32 _r0rg(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, i.r, i.g);
+            return new Color32(i.r, 0x00, i.r, i.g);
         }
 
         public static Color32 _r0rb(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, i.r, i.b);
+            return new Color32(i.r, 0x00, i.r, i.b);
         }
 
         public static Color32 _r0ra(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, i.r, i.a);
+            return new Color32(i.r, 0x00, i.r, i.a);
         }
 
         public static Color32 _r0r0(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, i.r, (byte) 0x00);
+            return new Color32(i.r, 0x00, i.r, 0x00);
         }
 
         public static Color32 _r0r1(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, i.r, (byte) 0xff);
+            return new Color32(i.r, 0x00, i.r, 0xff);
         }
 
         public static Color32 _r0rp(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, (byte) 0x00, i.r, extraParameter);
+            return new Color32(i.r, 0x00, i.r, extraParameter);
         }
 
         public static Color32 _r0gr(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, i.g, i.r);
+            return new Color32(i.r, 0x00, i.g, i.r);
         }
 
         public static Color32 _r0gg(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, i.g, i.g);
+            return new Color32(i.r, 0x00, i.g, i.g);
         }
 
         public static Color32 _r0gb(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, i.g, i.b);
+            return new Color32(i.r, 0x00, i.g, i.b);
         }
 
         public static Color32 _r0ga(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, i.g, i.a);
+            return new Color32(i.r, 0x00, i.g, i.a);
         }
 
         public static Color32 _r0g0(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, i.g, (byte) 0x00);
+            return new Color32(i.r, 0x00, i.g, 0x00);
         }
 
         public static Color32 _r0g1(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, i.g, (byte) 0xff);
+            return new Color32(i.r, 0x00, i.g, 0xff);
         }
 
         public static Color32 _r0gp(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, (byte) 0x00, i.g, extraParameter);
+            return new Color32(i.r, 0x00, i.g, extraParameter);
         }
 
         public static Color32 _r0br(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, i.b, i.r);
+            return new Color32(i.r, 0x00, i.b, i.r);
         }
 
         public static Color32 _r0bg(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, i.b, i.g);
+            return new Color32(i.r, 0x00, i.b, i.g);
         }
 
         public static Color32 _r0bb(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, i.b, i.b);
+            return new Color32(i.r, 0x00, i.b, i.b);
         }
 
         public static Color32 _r0ba(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, i.b, i.a);
+            return new Color32(i.r, 0x00, i.b, i.a);
         }
 
         public static Color32 _r0b0(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, i.b, (byte) 0x00);
+            return new Color32(i.r, 0x00, i.b, 0x00);
         }
 
         public static Color32 _r0b1(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, i.b, (byte) 0xff);
+            return new Color32(i.r, 0x00, i.b, 0xff);
         }
 
         public static Color32 _r0bp(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, (byte) 0x00, i.b, extraParameter);
+            return new Color32(i.r, 0x00, i.b, extraParameter);
         }
 
         public static Color32 _r0ar(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, i.a, i.r);
+            return new Color32(i.r, 0x00, i.a, i.r);
         }
 
         public static Color32 _r0ag(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, i.a, i.g);
+            return new Color32(i.r, 0x00, i.a, i.g);
         }
 
         public static Color32 _r0ab(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, i.a, i.b);
+            return new Color32(i.r, 0x00, i.a, i.b);
         }
 
         public static Color32 _r0aa(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, i.a, i.a);
+            return new Color32(i.r, 0x00, i.a, i.a);
         }
 
         public static Color32 _r0a0(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, i.a, (byte) 0x00);
+            return new Color32(i.r, 0x00, i.a, 0x00);
         }
 
         public static Color32 _r0a1(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, i.a, (byte) 0xff);
+            return new Color32(i.r, 0x00, i.a, 0xff);
         }
 
         public static Color32 _r0ap(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, (byte) 0x00, i.a, extraParameter);
+            return new Color32(i.r, 0x00, i.a, extraParameter);
         }
 
         /// <summary>
@@ -250,22 +250,22 @@ namespace WelneRia.Swizzle
         /// </summary>
         public static Color32 _r00r(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, (byte) 0x00, i.r);
+            return new Color32(i.r, 0x00, 0x00, i.r);
         }
 
         public static Color32 _r00g(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, (byte) 0x00, i.g);
+            return new Color32(i.r, 0x00, 0x00, i.g);
         }
 
         public static Color32 _r00b(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, (byte) 0x00, i.b);
+            return new Color32(i.r, 0x00, 0x00, i.b);
         }
 
         public static Color32 _r00a(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, (byte) 0x00, i.a);
+            return new Color32(i.r, 0x00, 0x00, i.a);
         }
 
         /// <summary>
@@ -274,17 +274,17 @@ namespace WelneRia.Swizzle
         /// </summary>
         public static Color32 _r000(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, (byte) 0x00, (byte) 0x00);
+            return new Color32(i.r, 0x00, 0x00, 0x00);
         }
 
         public static Color32 _r001(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, (byte) 0x00, (byte) 0xff);
+            return new Color32(i.r, 0x00, 0x00, 0xff);
         }
 
         public static Color32 _r00p(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, (byte) 0x00, (byte) 0x00, extraParameter);
+            return new Color32(i.r, 0x00, 0x00, extraParameter);
         }
 
         /// <summary>
@@ -292,72 +292,72 @@ namespace WelneRia.Swizzle
         /// </summary>
         public static Color32 _r01r(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, (byte) 0xff, i.r);
+            return new Color32(i.r, 0x00, 0xff, i.r);
         }
 
         public static Color32 _r01g(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, (byte) 0xff, i.g);
+            return new Color32(i.r, 0x00, 0xff, i.g);
         }
 
         public static Color32 _r01b(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, (byte) 0xff, i.b);
+            return new Color32(i.r, 0x00, 0xff, i.b);
         }
 
         public static Color32 _r01a(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, (byte) 0xff, i.a);
+            return new Color32(i.r, 0x00, 0xff, i.a);
         }
 
         public static Color32 _r010(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, (byte) 0xff, (byte) 0x00);
+            return new Color32(i.r, 0x00, 0xff, 0x00);
         }
 
         public static Color32 _r011(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0x00, (byte) 0xff, (byte) 0xff);
+            return new Color32(i.r, 0x00, 0xff, 0xff);
         }
 
         public static Color32 _r01p(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, (byte) 0x00, (byte) 0xff, extraParameter);
+            return new Color32(i.r, 0x00, 0xff, extraParameter);
         }
 
         public static Color32 _r0pr(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, (byte) 0x00, extraParameter, i.r);
+            return new Color32(i.r, 0x00, extraParameter, i.r);
         }
 
         public static Color32 _r0pg(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, (byte) 0x00, extraParameter, i.g);
+            return new Color32(i.r, 0x00, extraParameter, i.g);
         }
 
         public static Color32 _r0pb(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, (byte) 0x00, extraParameter, i.b);
+            return new Color32(i.r, 0x00, extraParameter, i.b);
         }
 
         public static Color32 _r0pa(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, (byte) 0x00, extraParameter, i.a);
+            return new Color32(i.r, 0x00, extraParameter, i.a);
         }
 
         public static Color32 _r0p0(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, (byte) 0x00, extraParameter, (byte) 0x00);
+            return new Color32(i.r, 0x00, extraParameter, 0x00);
         }
 
         public static Color32 _r0p1(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, (byte) 0x00, extraParameter, (byte) 0xff);
+            return new Color32(i.r, 0x00, extraParameter, 0xff);
         }
 
         public static Color32 _r0pp(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, (byte) 0x00, extraParameter, extraParameter);
+            return new Color32(i.r, 0x00, extraParameter, extraParameter);
         }
 
         /// <summary>
@@ -366,251 +366,251 @@ namespace WelneRia.Swizzle
         /// </summary>
         public static Color32 _r1rr(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, i.r, i.r);
+            return new Color32(i.r, 0xff, i.r, i.r);
         }
 
         public static Color32 _r1rg(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, i.r, i.g);
+            return new Color32(i.r, 0xff, i.r, i.g);
         }
 
         public static Color32 _r1rb(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, i.r, i.b);
+            return new Color32(i.r, 0xff, i.r, i.b);
         }
 
         public static Color32 _r1ra(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, i.r, i.a);
+            return new Color32(i.r, 0xff, i.r, i.a);
         }
 
         public static Color32 _r1r0(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, i.r, (byte) 0x00);
+            return new Color32(i.r, 0xff, i.r, 0x00);
         }
 
         public static Color32 _r1r1(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, i.r, (byte) 0xff);
+            return new Color32(i.r, 0xff, i.r, 0xff);
         }
 
         public static Color32 _r1rp(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, (byte) 0xff, i.r, extraParameter);
+            return new Color32(i.r, 0xff, i.r, extraParameter);
         }
 
         public static Color32 _r1gr(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, i.g, i.r);
+            return new Color32(i.r, 0xff, i.g, i.r);
         }
 
         public static Color32 _r1gg(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, i.g, i.g);
+            return new Color32(i.r, 0xff, i.g, i.g);
         }
 
         public static Color32 _r1gb(this Color32 i)
         {
             // Green shifts into blue and blue into alpha, so the input's own alpha is lost. (10,
             // 20, 30, 40) gives (10, 255, 20, 30).
-            return new Color32(i.r, (byte) 0xff, i.g, i.b);
+            return new Color32(i.r, 0xff, i.g, i.b);
         }
 
         public static Color32 _r1ga(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, i.g, i.a);
+            return new Color32(i.r, 0xff, i.g, i.a);
         }
 
         public static Color32 _r1g0(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, i.g, (byte) 0x00);
+            return new Color32(i.r, 0xff, i.g, 0x00);
         }
 
         public static Color32 _r1g1(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, i.g, (byte) 0xff);
+            return new Color32(i.r, 0xff, i.g, 0xff);
         }
 
         public static Color32 _r1gp(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, (byte) 0xff, i.g, extraParameter);
+            return new Color32(i.r, 0xff, i.g, extraParameter);
         }
 
         public static Color32 _r1br(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, i.b, i.r);
+            return new Color32(i.r, 0xff, i.b, i.r);
         }
 
         public static Color32 _r1bg(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, i.b, i.g);
+            return new Color32(i.r, 0xff, i.b, i.g);
         }
 
         public static Color32 _r1bb(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, i.b, i.b);
+            return new Color32(i.r, 0xff, i.b, i.b);
         }
 
         public static Color32 _r1ba(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, i.b, i.a);
+            return new Color32(i.r, 0xff, i.b, i.a);
         }
 
         public static Color32 _r1b0(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, i.b, (byte) 0x00);
+            return new Color32(i.r, 0xff, i.b, 0x00);
         }
 
         public static Color32 _r1b1(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, i.b, (byte) 0xff);
+            return new Color32(i.r, 0xff, i.b, 0xff);
         }
 
         public static Color32 _r1bp(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, (byte) 0xff, i.b, extraParameter);
+            return new Color32(i.r, 0xff, i.b, extraParameter);
         }
 
         public static Color32 _r1ar(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, i.a, i.r);
+            return new Color32(i.r, 0xff, i.a, i.r);
         }
 
         public static Color32 _r1ag(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, i.a, i.g);
+            return new Color32(i.r, 0xff, i.a, i.g);
         }
 
         public static Color32 _r1ab(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, i.a, i.b);
+            return new Color32(i.r, 0xff, i.a, i.b);
         }
 
         public static Color32 _r1aa(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, i.a, i.a);
+            return new Color32(i.r, 0xff, i.a, i.a);
         }
 
         public static Color32 _r1a0(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, i.a, (byte) 0x00);
+            return new Color32(i.r, 0xff, i.a, 0x00);
         }
 
         public static Color32 _r1a1(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, i.a, (byte) 0xff);
+            return new Color32(i.r, 0xff, i.a, 0xff);
         }
 
         public static Color32 _r1ap(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, (byte) 0xff, i.a, extraParameter);
+            return new Color32(i.r, 0xff, i.a, extraParameter);
         }
 
         public static Color32 _r10r(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, (byte) 0x00, i.r);
+            return new Color32(i.r, 0xff, 0x00, i.r);
         }
 
         public static Color32 _r10g(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, (byte) 0x00, i.g);
+            return new Color32(i.r, 0xff, 0x00, i.g);
         }
 
         public static Color32 _r10b(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, (byte) 0x00, i.b);
+            return new Color32(i.r, 0xff, 0x00, i.b);
         }
 
         public static Color32 _r10a(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, (byte) 0x00, i.a);
+            return new Color32(i.r, 0xff, 0x00, i.a);
         }
 
         public static Color32 _r100(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, (byte) 0x00, (byte) 0x00);
+            return new Color32(i.r, 0xff, 0x00, 0x00);
         }
 
         public static Color32 _r101(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, (byte) 0x00, (byte) 0xff);
+            return new Color32(i.r, 0xff, 0x00, 0xff);
         }
 
         public static Color32 _r10p(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, (byte) 0xff, (byte) 0x00, extraParameter);
+            return new Color32(i.r, 0xff, 0x00, extraParameter);
         }
 
         public static Color32 _r11r(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, (byte) 0xff, i.r);
+            return new Color32(i.r, 0xff, 0xff, i.r);
         }
 
         public static Color32 _r11g(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, (byte) 0xff, i.g);
+            return new Color32(i.r, 0xff, 0xff, i.g);
         }
 
         public static Color32 _r11b(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, (byte) 0xff, i.b);
+            return new Color32(i.r, 0xff, 0xff, i.b);
         }
 
         public static Color32 _r11a(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, (byte) 0xff, i.a);
+            return new Color32(i.r, 0xff, 0xff, i.a);
         }
 
         public static Color32 _r110(this Color32 i)
         {
-            return new Color32(i.r, (byte) 0xff, (byte) 0xff, (byte) 0x00);
+            return new Color32(i.r, 0xff, 0xff, 0x00);
         }
 
         public static Color32 _r111(this Color32 i)
         {
             // The result depends only on the input's red. (10, 20, 30, 40) gives (10, 255, 255,
             // 255), and a red of 255 gives opaque white.
-            return new Color32(i.r, (byte) 0xff, (byte) 0xff, (byte) 0xff);
+            return new Color32(i.r, 0xff, 0xff, 0xff);
         }
 
         public static Color32 _r11p(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, (byte) 0xff, (byte) 0xff, extraParameter);
+            return new Color32(i.r, 0xff, 0xff, extraParameter);
         }
 
         public static Color32 _r1pr(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, (byte) 0xff, extraParameter, i.r);
+            return new Color32(i.r, 0xff, extraParameter, i.r);
         }
 
         public static Color32 _r1pg(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, (byte) 0xff, extraParameter, i.g);
+            return new Color32(i.r, 0xff, extraParameter, i.g);
         }
 
         public static Color32 _r1pb(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, (byte) 0xff, extraParameter, i.b);
+            return new Color32(i.r, 0xff, extraParameter, i.b);
         }
 
         public static Color32 _r1pa(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, (byte) 0xff, extraParameter, i.a);
+            return new Color32(i.r, 0xff, extraParameter, i.a);
         }
 
         public static Color32 _r1p0(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, (byte) 0xff, extraParameter, (byte) 0x00);
+            return new Color32(i.r, 0xff, extraParameter, 0x00);
         }
 
         public static Color32 _r1p1(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, (byte) 0xff, extraParameter, (byte) 0xff);
+            return new Color32(i.r, 0xff, extraParameter, 0xff);
         }
 
         public static Color32 _r1pp(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, (byte) 0xff, extraParameter, extraParameter);
+            return new Color32(i.r, 0xff, extraParameter, extraParameter);
         }
 
         /// <summary>
@@ -639,12 +639,12 @@ namespace WelneRia.Swizzle
 
         public static Color32 _rpr0(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, extraParameter, i.r, (byte) 0x00);
+            return new Color32(i.r, extraParameter, i.r, 0x00);
         }
 
         public static Color32 _rpr1(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, extraParameter, i.r, (byte) 0xff);
+            return new Color32(i.r, extraParameter, i.r, 0xff);
         }
 
         public static Color32 _rprp(this Color32 i, byte extraParameter)
@@ -678,12 +678,12 @@ namespace WelneRia.Swizzle
 
         public static Color32 _rpg0(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, extraParameter, i.g, (byte) 0x00);
+            return new Color32(i.r, extraParameter, i.g, 0x00);
         }
 
         public static Color32 _rpg1(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, extraParameter, i.g, (byte) 0xff);
+            return new Color32(i.r, extraParameter, i.g, 0xff);
         }
 
         public static Color32 _rpgp(this Color32 i, byte extraParameter)
@@ -713,12 +713,12 @@ namespace WelneRia.Swizzle
 
         public static Color32 _rpb0(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, extraParameter, i.b, (byte) 0x00);
+            return new Color32(i.r, extraParameter, i.b, 0x00);
         }
 
         public static Color32 _rpb1(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, extraParameter, i.b, (byte) 0xff);
+            return new Color32(i.r, extraParameter, i.b, 0xff);
         }
 
         public static Color32 _rpbp(this Color32 i, byte extraParameter)
@@ -748,12 +748,12 @@ namespace WelneRia.Swizzle
 
         public static Color32 _rpa0(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, extraParameter, i.a, (byte) 0x00);
+            return new Color32(i.r, extraParameter, i.a, 0x00);
         }
 
         public static Color32 _rpa1(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, extraParameter, i.a, (byte) 0xff);
+            return new Color32(i.r, extraParameter, i.a, 0xff);
         }
 
         public static Color32 _rpap(this Color32 i, byte extraParameter)
@@ -763,72 +763,72 @@ namespace WelneRia.Swizzle
 
         public static Color32 _rp0r(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, extraParameter, (byte) 0x00, i.r);
+            return new Color32(i.r, extraParameter, 0x00, i.r);
         }
 
         public static Color32 _rp0g(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, extraParameter, (byte) 0x00, i.g);
+            return new Color32(i.r, extraParameter, 0x00, i.g);
         }
 
         public static Color32 _rp0b(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, extraParameter, (byte) 0x00, i.b);
+            return new Color32(i.r, extraParameter, 0x00, i.b);
         }
 
         public static Color32 _rp0a(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, extraParameter, (byte) 0x00, i.a);
+            return new Color32(i.r, extraParameter, 0x00, i.a);
         }
 
         public static Color32 _rp00(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, extraParameter, (byte) 0x00, (byte) 0x00);
+            return new Color32(i.r, extraParameter, 0x00, 0x00);
         }
 
         public static Color32 _rp01(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, extraParameter, (byte) 0x00, (byte) 0xff);
+            return new Color32(i.r, extraParameter, 0x00, 0xff);
         }
 
         public static Color32 _rp0p(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, extraParameter, (byte) 0x00, extraParameter);
+            return new Color32(i.r, extraParameter, 0x00, extraParameter);
         }
 
         public static Color32 _rp1r(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, extraParameter, (byte) 0xff, i.r);
+            return new Color32(i.r, extraParameter, 0xff, i.r);
         }
 
         public static Color32 _rp1g(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, extraParameter, (byte) 0xff, i.g);
+            return new Color32(i.r, extraParameter, 0xff, i.g);
         }
 
         public static Color32 _rp1b(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, extraParameter, (byte) 0xff, i.b);
+            return new Color32(i.r, extraParameter, 0xff, i.b);
         }
 
         public static Color32 _rp1a(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, extraParameter, (byte) 0xff, i.a);
+            return new Color32(i.r, extraParameter, 0xff, i.a);
         }
 
         public static Color32 _rp10(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, extraParameter, (byte) 0xff, (byte) 0x00);
+            return new Color32(i.r, extraParameter, 0xff, 0x00);
         }
 
         public static Color32 _rp11(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, extraParameter, (byte) 0xff, (byte) 0xff);
+            return new Color32(i.r, extraParameter, 0xff, 0xff);
         }
 
         public static Color32 _rp1p(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, extraParameter, (byte) 0xff, extraParameter);
+            return new Color32(i.r, extraParameter, 0xff, extraParameter);
         }
 
         public static Color32 _rppr(this Color32 i, byte extraParameter)
@@ -853,12 +853,12 @@ namespace WelneRia.Swizzle
 
         public static Color32 _rpp0(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, extraParameter, extraParameter, (byte) 0x00);
+            return new Color32(i.r, extraParameter, extraParameter, 0x00);
         }
 
         public static Color32 _rpp1(this Color32 i, byte extraParameter)
         {
-            return new Color32(i.r, extraParameter, extraParameter, (byte) 0xff);
+            return new Color32(i.r, extraParameter, extraParameter, 0xff);
         }
 
         /// <summary>
@@ -897,12 +897,12 @@ namespace WelneRia.Swizzle
 
         public static Color32 _grr0(this Color32 i)
         {
-            return new Color32(i.g, i.r, i.r, (byte) 0x00);
+            return new Color32(i.g, i.r, i.r, 0x00);
         }
 
         public static Color32 _grr1(this Color32 i)
         {
-            return new Color32(i.g, i.r, i.r, (byte) 0xff);
+            return new Color32(i.g, i.r, i.r, 0xff);
         }
 
         public static Color32 _grrp(this Color32 i, byte extraParameter)
@@ -936,7 +936,7 @@ namespace WelneRia.Swizzle
 
         public static Color32 _grg0(this Color32 i)
         {
-            return new Color32(i.g, i.r, i.g, (byte) 0x00);
+            return new Color32(i.g, i.r, i.g, 0x00);
         }
     }
 }
