@@ -272,7 +272,7 @@ public class AiPath
         {
             // Without a tail, only the head's final cell is marked as occupied.
             var adjustedCount = _visualData.Count - 1;
-            _model.SetActiveState(_pathData[(int)adjustedCount].GridPos, _visualData[_visualData.Count-1].State | TileState.NonWalkable);
+            _model.SetActiveState(_pathData[adjustedCount].GridPos, _visualData[_visualData.Count-1].State | TileState.NonWalkable);
         }
     }
 
@@ -304,7 +304,7 @@ public class AiPath
         else
         {
             var adjustedCount = _visualData.Count-1;
-            _model.UnsetRuntimeData(_pathData[(int)adjustedCount].GridPos, _visualData[_visualData.Count-1].State | TileState.NonWalkable);
+            _model.UnsetRuntimeData(_pathData[adjustedCount].GridPos, _visualData[_visualData.Count-1].State | TileState.NonWalkable);
         }
     }
 
@@ -666,7 +666,7 @@ public class AiPath
     /// </summary>
     public Vector3 GetHeadPosWorldSpace()
     {
-        return _visualData[(int)(_visualData.Count - 1)].Visual.transform.position;
+        return _visualData[_visualData.Count - 1].Visual.transform.position;
     }
 
     /// <summary>

@@ -260,7 +260,7 @@ public class BoogieWoogieManager : MonoSingleton<BoogieWoogieManager>, IGame
         _uiCamera = GameObject.FindWithTag("UICamera").GetComponent<Camera>();
         EnableHandCursor(SingletonScriptableObject<GlobalGameSettings>.Instance.HandCursorEnabled.Value);
         _progressionManager = FindObjectOfType<BoogieWoogieProgressionManager>();
-        GameManager.instance.ActiveMiniGame = (IGame)this;
+        GameManager.instance.ActiveMiniGame = this;
         GameObject solution = new GameObject("Solution");
         _puzzle = puzzle.GetComponent<BoogieWoogiePainting>();
         // The crossing materials get the current colour-blind settings once at startup.

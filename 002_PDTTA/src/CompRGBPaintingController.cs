@@ -303,7 +303,7 @@ public class CompRGBPaintingController
 				{
 					continue;
 				}
-				var action = colorMove.CreateColorAction(planeIndex, this, OnMoveFinished, _cts.Token) as CompRGBPuzzleAction;
+				var action = colorMove.CreateColorAction(planeIndex, this, OnMoveFinished, _cts.Token);
 				_puzzleActions.Add(action);
 			}
 		}

@@ -99,8 +99,8 @@ public class CompRGBPaintingModel : SimpleGrid<LinePuzzleTile>
         Func<int, LinePuzzleTile> func = _ => new LinePuzzleTile();
         // Cell size divides by Cols-1 and Rows-1, so at least 2 rows and 2 columns are needed to
         // avoid dividing by zero.
-        float cellWidth = (float)linePuzzleSetupData.WorldWidth / (linePuzzleSetupData.Cols - 1);
-        float cellHeight = (float)linePuzzleSetupData.WorldHeight / (linePuzzleSetupData.Rows - 1);
+        float cellWidth = linePuzzleSetupData.WorldWidth / (linePuzzleSetupData.Cols - 1);
+        float cellHeight = linePuzzleSetupData.WorldHeight / (linePuzzleSetupData.Rows - 1);
         Vector3 centerWorldPos = linePuzzleSetupData.CenterWorldPos;
 
         int cols = linePuzzleSetupData.Cols;

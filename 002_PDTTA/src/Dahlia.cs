@@ -17,7 +17,7 @@ public class Dahlia : MonoBehaviour
         branch.SetActive(false);
         flower.SetActive(false);
 
-        _animator = GetComponent<Animator>() as Animator;
+        _animator = GetComponent<Animator>();
     }
 
     public void StartGrowing(float height, float duration)
@@ -36,7 +36,7 @@ public class Dahlia : MonoBehaviour
         Vector3 flowerPos = flower.transform.localPosition;
         flowerPos.y = -1f;
 
-        SpriteRenderer branchSR = branch.GetComponent<SpriteRenderer>() as SpriteRenderer;
+        SpriteRenderer branchSR = branch.GetComponent<SpriteRenderer>();
         Color color = branchSR.color;
         color.a = 1f;
         branchSR.color = color;
@@ -51,7 +51,7 @@ public class Dahlia : MonoBehaviour
     {
         // Activated on the first tween tick, so the stem never shows at its default size.
         branch.SetActive(true);
-        SpriteRenderer branchSR = branch.GetComponent<SpriteRenderer>() as SpriteRenderer;
+        SpriteRenderer branchSR = branch.GetComponent<SpriteRenderer>();
         // Only the height is changed. This relies on the SpriteRenderer using a sliced or tiled
         // draw mode for size to apply.
         branchSR.size = new Vector2(branchSR.size.x, height);
@@ -76,12 +76,12 @@ public class Dahlia : MonoBehaviour
     {
         // The Animator is turned off first so it cannot overwrite the zero alpha.
         _animator.enabled = false;
-        SpriteRenderer branchSR = branch.GetComponent<SpriteRenderer>() as SpriteRenderer;
+        SpriteRenderer branchSR = branch.GetComponent<SpriteRenderer>();
         Color color = branchSR.color;
         color.a = 0f;
         branchSR.color = color;
 
-        SpriteRenderer flowerSR = flower.GetComponent<SpriteRenderer>() as SpriteRenderer;
+        SpriteRenderer flowerSR = flower.GetComponent<SpriteRenderer>();
         color = flowerSR.color;
         color.a = 0f;
         flowerSR.color = color;

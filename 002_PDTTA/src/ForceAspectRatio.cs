@@ -10,7 +10,7 @@ public class ForceAspectRatio : MonoBehaviour {
 
     // Use this for initialization
     void Start () {
-        float windowaspect = (float)Screen.width / (float)Screen.height;
+        float windowaspect = (float)Screen.width / Screen.height;
         // Example: a 4:3 window gives 1.333 / 1.778 = 0.75, so the viewport is 75% high and offset
         // 12.5% from the bottom.
         float scaleheight = windowaspect / targetaspect;

@@ -21,7 +21,7 @@ public class ProceduralSpriteAnimation : MonoBehaviour
     private Sprite _spriteBeforeEnable;
 
     private void Awake(){
-        _spriteRenderer = gameObject.GetComponent<SpriteRenderer>() as SpriteRenderer;
+        _spriteRenderer = gameObject.GetComponent<SpriteRenderer>();
     }
 
     private void Start(){

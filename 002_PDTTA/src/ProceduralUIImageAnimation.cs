@@ -22,7 +22,7 @@ public class ProceduralUIImageAnimation : MonoBehaviour
     private Sprite _spriteBeforeEnable;
 
     private void Awake(){
-        _image = gameObject.GetComponent<Image>() as Image;
+        _image = gameObject.GetComponent<Image>();
     }
 
     private void Start(){

@@ -278,7 +278,7 @@ public class ProgressionManager : MonoBehaviour
     {
         // The division is an integer division, so the round does nothing. Example: a frequency of
         // 5 and level 12 gives 12/5 = 2, then 2 - 1 = 1; levels 0 to 4 give -1.
-        return (Mathf.RoundToInt((float)(levelIndex / MondrianManager.instance.QuoteFrequency)) - 1);
+        return (Mathf.RoundToInt(levelIndex / MondrianManager.instance.QuoteFrequency) - 1);
     }
     
     public void UnlockLevelNoImage(int levelIndex)
@@ -578,7 +578,7 @@ public class ProgressionManager : MonoBehaviour
         }
 
         // Both values are calculated here but never used.
-        float zeroToOneLevel = ((float)(MondrianManager.instance.CurrentLevelIndex) / (float)(MondrianManager.instance.NrOfLevels - 1));
+        float zeroToOneLevel = ((float)(MondrianManager.instance.CurrentLevelIndex) / (MondrianManager.instance.NrOfLevels - 1));
         float highlightZOffsetStep = 1.5f / (MondrianManager.instance.NrOfLevels);
     }
 

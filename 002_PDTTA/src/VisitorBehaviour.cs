@@ -114,7 +114,7 @@ public class VisitorBehaviour : MonoBehaviour
             var minMaxSaturation = _minMaxSaturation.Value;
             // Saturation grows with progress; level 2 of 8 gives a quarter of the way from min to
             // max.
-            var t = Mathf.Lerp(minMaxSaturation.x, minMaxSaturation.y, (float)unlockedLevelIndex / (float)nrOfLevels);
+            var t = Mathf.Lerp(minMaxSaturation.x, minMaxSaturation.y, (float)unlockedLevelIndex / nrOfLevels);
             material.SetFloat(Saturation, t);
 
             var minMaxBrightness = _minMaxBrightness.Value;

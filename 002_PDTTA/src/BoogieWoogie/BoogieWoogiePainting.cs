@@ -500,7 +500,7 @@ namespace BoogieWoogie
 
         public Vector3 GetWorldPosForGridPos(int x, int y)
         {
-            return (Vector2)_playTimeModel.GetWorldPos(x, y);
+            return _playTimeModel.GetWorldPos(x, y);
         }
 
         /// <summary>
