@@ -173,7 +173,6 @@ public class AiPath
         {
             var pathIdx = _pathData[idx].GridPos;
             GameObject current = _visualData[idx].Visual;
-            var isTranslucent = _model.IsTarget(pathIdx.x, pathIdx.y);
 
             // Segments next to a crossing always get a car state, so a see-through segment never
             // lands beside a crossing.

@@ -1311,8 +1311,6 @@ public class BWPaintingModel : IAIGrid
                 }
             }
 
-            int lowerBound = Mathf.Min(0, carsPerLine.x);
-            int upperBound = Mathf.Min(m_ColumnIndicesFullLanes.Count, carsPerLine.y);
             int carsToSpawn = Random.Range(carsPerLine.x, carsPerLine.y);
             for (int j = 0; j < carsToSpawn && m_ColumnIndicesFullLanes.Count > 0; j++)
             {
@@ -1340,8 +1338,6 @@ public class BWPaintingModel : IAIGrid
                 }
             }
 
-            int lowerBound = Mathf.Min(0, carsPerLine.x);
-            int upperBound = Mathf.Min(m_RowIndicesFullLanes.Count, carsPerLine.y);
             int carsToSpawn = Random.Range(carsPerLine.x, carsPerLine.y);
             for (int j = 0; j < carsToSpawn && m_RowIndicesFullLanes.Count > 0; j++)
             {
@@ -1365,10 +1361,6 @@ public class BWPaintingModel : IAIGrid
         LaneStep = laneGap;
 
         EdgeThickness = 1;
-        int horSpace = GetWidth() - EdgeThickness;
-        int verSpace = GetHeight() - EdgeThickness;
-        int horEnds = horSpace / LaneStep;
-        int verEnds = verSpace / LaneStep;
 
         for (int i = EdgeThickness; i < GetWidth() - EdgeThickness; i += laneGap)
         {
@@ -1957,7 +1949,6 @@ public class BWPaintingModel : IAIGrid
         }
 
         List<int> unusedCrossingIndices = new List<int>(possibleCrossingIndices);
-        int levelIndex = MonoSingleton<BoogieWoogieManager>.instance.CurrentLevelIndex;
         
         int numberOfWhiteCrossings = details.nrOfWhiteCrossings;
         int numberOfRedCrossings = details.nrOfRedCrossings;
@@ -2626,7 +2617,6 @@ public class BWPaintingModel : IAIGrid
             if (!IsState(GetState(cell), TileState.FilledTarget))
             {
                 int entranceIndex = TargetsEntrances[i];
-                var gridPos = _entrances[entranceIndex];
                 var target = ExecuteEntrance(entranceIndex);
                 if (target != GetCellFromIndex(TargetsData[i]))
                 {

@@ -510,7 +510,6 @@ public class BWPaintingView : MonoBehaviour
     {
         Vector2 cellSize = GetCellSize();
 
-        TileState cellState = _model.GetStaticState(gridPos.x, gridPos.y);
         Vector3 position = _model.GetLocalPos(gridPos.x, gridPos.y);
 
         GameObject spawnedGo =

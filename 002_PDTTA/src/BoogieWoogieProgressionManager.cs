@@ -137,7 +137,6 @@ public class BoogieWoogieProgressionManager : MonoSingleton<BoogieWoogieProgress
 
     public void LoadSwitch() {
         InitializeGallery();
-        int lastUnlockedLevelIndex = BoogieWoogieManager.instance.UnlockedLevelIndex;
     }
 
     public void RestartGallery() {

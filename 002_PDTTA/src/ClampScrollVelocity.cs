@@ -23,7 +23,6 @@ public class ClampScrollVelocity : MonoBehaviour
     void Update()
     {
         float absVX = Mathf.Abs(_scrollRect.velocity.x);
-        float absVY = Mathf.Abs(_scrollRect.velocity.y);
         if (_scrollRect.velocity.x < 0f) {
             float negatedClampedVX = 0;
             // Speeds under the minimum are zeroed rather than raised, so a slow fling comes to a

@@ -343,7 +343,6 @@ public class GameManager : MonoSingleton<GameManager>
     {
         if (Input.GetKeyDown(KeyCode.H))
         {
-            var currentDate = DateTime.Now;
             string currentSceneName = SceneManager.GetActiveScene().name;
             string dirPath = Path.Combine("Screenshots", currentSceneName);
             Directory.CreateDirectory(dirPath);
@@ -716,8 +715,6 @@ public class GameManager : MonoSingleton<GameManager>
 
     public void ResetAllGamesProgress()
     {
-        string fullPath = SaveDataMainFolder + '/' + SaveFileName;
-
         // Empties the whole persistent save folder, global file included, but keeps the folder
         // itself.
         ClearDirectory(GetSavePath(GalleryType.None, dir: true, persistent: true));

@@ -88,7 +88,6 @@ public class HorizontalDragableButton : MonoBehaviour, IDragHandler, IBeginDragH
         else if (screenPos.x < _currentSlotPos.x - _leftMarginBeforeSwap)
         {
             int siblingIndex = transform.GetSiblingIndex();
-            int childCount = parent.childCount;
 
             // The first child has no left neighbour.
             if (siblingIndex == 0)

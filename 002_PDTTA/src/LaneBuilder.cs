@@ -150,8 +150,6 @@ public class LaneBuilder : MonoBehaviour
         // LookAt turns local +x toward the target, so this offset places the block one cell ahead.
         _lastSpawnedBlock.transform.localPosition = Vector3.right * _grid.CellWidth;
 
-        bool isBridge =  NYCTile.IsBridge(_grid[i,j].state);
-
         Color color = _colorMap.Value[_laneType].Value;
         // .mesh gives this block its own mesh copy, so recolouring leaves the prefab's mesh
         // untouched.

@@ -15,10 +15,6 @@ public class Leaf
   /// </summary>
   public Leaf(float zPos)
   {
-    Camera cam = Camera.main;
-    float cameraAspect = cam.aspect;
-    float cameraHeight = cam.orthographicSize;
-
     Vector2 randomPosOnCircle = Random.insideUnitCircle;
 
     Pos = Vector2.Scale(randomPosOnCircle, MonoSingleton<TreeCreator>.instance.LeafEllipsRadius

@@ -216,8 +216,6 @@ public class NYCCameraManager : MonoBehaviour
         
         var grid = _levelsRuntimeData.GetGridForLevelIndex(levelIndex);
         
-        var camSettings = _brain.ActiveVirtualCamera;
-        
         float orthoMultiplier = GetOrthoMultiplierForCam(cameraState);
         // The zoom is applied straight to the lens, so no blend or tween softens it.
         _activeCam.m_Lens.OrthographicSize = grid.WorldHeight * orthoMultiplier;

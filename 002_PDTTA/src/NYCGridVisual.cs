@@ -503,7 +503,6 @@ public class NYCGridVisual : MonoBehaviour
       }
 
       // Random path spawn points
-      Stopwatch sw = new Stopwatch();
 
       List<NYCTile> solutionPath = grid.GetSolutionPath();
       // Every walkable tile off the solution path, not the trimmed path from

@@ -199,7 +199,6 @@ public class ProgressionManager : MonoBehaviour
     {
         InitializeGallery();
         int lockedLevelIndex = MondrianManager.instance.UnlockedLevelIndex;
-        int lockedQuoteIndex = MondrianManager.instance.UnlockedQuoteIndex;
 
         string path = GameManager.instance.GetSavePath(GalleryType.TheStyle, true, false);
         
@@ -225,8 +224,6 @@ public class ProgressionManager : MonoBehaviour
     public void LoadSwitch(BinaryReader binaryReader)
     {
         InitializeGallery();
-        int lockedLevelIndex = MondrianManager.instance.UnlockedLevelIndex;
-        int lockedQuoteIndex = MondrianManager.instance.UnlockedQuoteIndex;
     }
     void Update()
     {
@@ -576,10 +573,6 @@ public class ProgressionManager : MonoBehaviour
         {
             paintingLocalData.PaintingSprite.material = GreyscaleMaterial;
         }
-
-        // Both values are calculated here but never used.
-        float zeroToOneLevel = ((float)(MondrianManager.instance.CurrentLevelIndex) / (MondrianManager.instance.NrOfLevels - 1));
-        float highlightZOffsetStep = 1.5f / (MondrianManager.instance.NrOfLevels);
     }
 
     public void UpdateScoreUI(int currentLevelIndex, int currentScore)

@@ -186,7 +186,7 @@ public class PuzzleMoveIndicators : MonoBehaviour
     {
         foreach (PuzzleMoveIndicator moveType in _moveIndicators)
         {
-            if (moveType.MoveType is CompRGBColorMove cMove)
+            if (moveType.MoveType is CompRGBColorMove)
             {
                 moveType.gameObject.SetActive(enable);
             }

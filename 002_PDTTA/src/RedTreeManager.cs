@@ -469,7 +469,6 @@ public class RedTreeManager: MonoSingleton<RedTreeManager>, IGame
     // The seed must be set before any Random call below, so the hue shift and the assignment word
     // pick are the same each time this painting is reached with the same seed.
     Random.InitState(_gameSeed + levelUniqueIndex);
-    Camera mainCam = Camera.main;
 
     if (profile.TryGet<ColorAdjustments>(out var colorAdjustments))
     {
@@ -1003,8 +1002,6 @@ public class RedTreeManager: MonoSingleton<RedTreeManager>, IGame
 
   private void TweenOutPainting()
   {
-    float orthographicSize = Camera.main.orthographicSize;
-    float screenRatio = Camera.main.aspect;
     RuntimeManager.PlayOneShot(TweenOutSFX, transform.position);
 
   }

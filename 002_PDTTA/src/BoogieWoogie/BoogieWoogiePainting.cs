@@ -151,7 +151,6 @@ namespace BoogieWoogie
             var pos = _playTimeModel.GetWorldPos(largestNonLaneArea.x+largestNonLaneArea.width, largestNonLaneArea.y);
             pos -= cs * 0.5f;
             _levelNumberUIText.position = new Vector3(pos.x, pos.y, 0);
-            var textSize = Mathf.Min(largestNonLaneArea.height, largestNonLaneArea.width);
             
             var rt = _levelNumberUIText.GetComponentInChildren<TMP_Text>().GetComponent<RectTransform>();
             rt.sizeDelta = new Vector2(largestNonLaneArea.width * cs.x, largestNonLaneArea.height * cs.y);
@@ -654,7 +653,6 @@ namespace BoogieWoogie
         GameObject SpawnStoryTextBottomPainting(BwDetails details, string locaTerm)
         {
             var sto = Instantiate(MonoSingleton<BoogieWoogieManager>.instance.bottomStoryTextPrefab);
-            var csize = _playTimeModel.GetCellSize();
             // The camera's full visible height is twice the orthographic size, and its width is
             // that height times the aspect. The text box gets 80% of that width.
             var orthographicSize = _storyCam.m_Lens.OrthographicSize*2f;

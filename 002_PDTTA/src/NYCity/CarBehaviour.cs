@@ -179,8 +179,6 @@ namespace NYCity
 
                 int crossingCellIndex = GetCellIndex(_currentCrossingIndex);
 
-                NYCTileState crossingCellState = _grid[crossingCellIndex].state;
-
                 while (true) {
                     bool canCross = CanCrossCrossing(crossingCellIndex);
 

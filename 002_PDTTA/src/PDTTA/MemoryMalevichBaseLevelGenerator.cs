@@ -198,7 +198,6 @@ namespace PDTTA
 
         public void OnShapeClicked(ButtonSW obj)
         {
-            bool flipped = obj.gameObject.GetComponent<SprShape>().Flipped;
         }
 
         private void OnShapeUnflipped(SprShape shapeData)
@@ -223,7 +222,6 @@ namespace PDTTA
 
         private void OnShapeRotating(float angle, GameObject shape)
         {
-            float shapeAngle = shape.GetComponent<SprShape>().ZAngle;
             shape.transform.localEulerAngles = new Vector3(angle, 0f, 0f);
         }
     }

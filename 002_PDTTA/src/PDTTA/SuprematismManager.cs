@@ -220,8 +220,6 @@ namespace PDTTA
 			// incremented in the shown code.
 			if (_requestMouseButtonDown)
 			{
-				Vector2 worldPoints = Camera.main.ScreenToWorldPoint(Input.mousePosition);
-
 				string nrOfClicksString = NrOfClicks.ToString();
 				// Counts above PuzzleComplexity are wrapped in a TextMeshPro rich-text colour tag,
 				// e.g. complexity 2 and 3 clicks shows "2/3" with the 3 tinted.
@@ -585,8 +583,7 @@ namespace PDTTA
 
 		private void OnShapeRotating(float angle, GameObject shape)
 		{
-			float ogAngle = shape.GetComponent<SprShape>().ZAngle;
-			// Only the X rotation is set; ZAngle is read but not applied.
+			// Only the X rotation is set; ZAngle is not applied.
 			shape.transform.localEulerAngles = new Vector3(angle, 0, 0);
 		}
 

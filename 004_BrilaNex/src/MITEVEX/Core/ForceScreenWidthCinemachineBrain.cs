@@ -105,7 +105,6 @@ namespace MITEVEX.Core
         {
             float FOV;
             FOV = _activeVirtualCam.m_Lens.FieldOfView;
-            var fHFOV = Camera.VerticalToHorizontalFieldOfView(_activeVirtualCam.m_Lens.FieldOfView, AR);
 
             float fHalfHeight = 0;
             if (_checkWidth)
