@@ -198,11 +198,11 @@ public class ProgressionManager : MonoBehaviour
     public void Load()
     {
         InitializeGallery();
-        int lockedLevelIndex = MondrianManager.instance.UnlockedLevelIndex;
+        int unlockedLevelIndex = MondrianManager.instance.UnlockedLevelIndex;
 
         string path = GameManager.instance.GetSavePath(GalleryType.TheStyle, true, false);
         
-        for (int i = 0; i <= lockedLevelIndex; i++)
+        for (int i = 0; i <= unlockedLevelIndex; i++)
         {
             string imagePath = Path.Combine(path, "TheStyleGalleryImage" + i + ".png");
             try
@@ -695,17 +695,17 @@ public class ProgressionManager : MonoBehaviour
 
     public void TransposePaintingIcons(int stepSize = 3)
     {
-        int lockedLevelIndex = MondrianManager.instance.UnlockedLevelIndex;
-        if (lockedLevelIndex == 0) return;
+        int unlockedLevelIndex = MondrianManager.instance.UnlockedLevelIndex;
+        if (unlockedLevelIndex == 0) return;
         // Sprites are read from a copy taken before this pass, so images cycle in one step.
-        var originalSprites = new Sprite[lockedLevelIndex + 1];
-        for(int i = 0; i <= lockedLevelIndex; i++)
+        var originalSprites = new Sprite[unlockedLevelIndex + 1];
+        for(int i = 0; i <= unlockedLevelIndex; i++)
         {
             originalSprites[i] = GetPaintingLocalData(i).PaintingSprite.sprite;
         }
-        for(int i = 0; i <= lockedLevelIndex; i++)
+        for(int i = 0; i <= unlockedLevelIndex; i++)
         {
-            int nextValidIndex = (i + stepSize) % lockedLevelIndex;
+            int nextValidIndex = (i + stepSize) % unlockedLevelIndex;
 
             PaintingLocalData paintingLocalData = GetPaintingLocalData(i);
 
