@@ -220,7 +220,7 @@ public class BWPaintingView : MonoBehaviour
         {
             // Only the masked bits are kept, so the runtime state matches a palette key. If the
             // palette has no entry for the result, the cell stays magenta.
-            var state = (TileState) (146501 & overlayState);
+            var state = (TileState) ((int) TileState.ColoredTileMask & overlayState);
             if (_details.ColorPalette.TileColors.ContainsKey(state))
             {
                 newColor =  _details.ColorPalette.TileColors[state].Value;
@@ -228,17 +228,17 @@ public class BWPaintingView : MonoBehaviour
         }
         else
         {
-            bool usedSeeThrough = (262144 & cellState) == 262144;
-            var state = (TileState) (146501 & cellState);
+            bool usedCrossing = ((int) TileState.UsedCrossing & cellState) == (int) TileState.UsedCrossing;
+            var state = (TileState) ((int) TileState.ColoredTileMask & cellState);
             if (_details.ColorPalette.TileColors.ContainsKey(state))
             {
                 newColor = _details.ColorPalette.TileColors[state].Value;
             }
 
-            // Here the see-through bit on a potential crossing tile wins over the palette lookup
+            // Here the used-crossing bit on a potential crossing tile wins over the palette lookup
             // above. The palette must then hold a Road entry, or the indexer throws
             // KeyNotFoundException.
-            if (usedSeeThrough && BWGridTile.IsPotentialCrossingTile(cellState))
+            if (usedCrossing && BWGridTile.IsPotentialCrossingTile(cellState))
             {
                 newColor = _details.ColorPalette.TileColors[TileState.Road].Value;
             }
