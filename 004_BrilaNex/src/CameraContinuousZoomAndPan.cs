@@ -43,15 +43,7 @@ public class CameraContinuousZoomAndPan : MonoBehaviour
     /// </summary>
     public void Zoom(float scrollY)
     {
-        float invert; 
-        if (_invertScroll)
-        {
-            invert = scrollY < 0 ? 1 : -1;
-        }
-        else
-        {
-            invert = scrollY < 0 ? 1 : -1;
-        }
+        float invert = scrollY < 0 ? 1 : -1;
         
         // With inversion on, this factor flips the direction of the zoom;
         // only the sign of scrollY matters, not its size.
