@@ -298,10 +298,7 @@ public class CompRGBPaintingModel : SimpleGrid<LinePuzzleTile>
     public static bool operator ==(CompRGBPaintingModel grid1, CompRGBPaintingModel grid2)
     {
         if ((object)grid1 == null || (object)grid2 == null) return ReferenceEquals(grid1, grid2);
-        if ((object)grid2 != null)
-        {
-            if(((object)grid1 != null && grid1.GridData.m_NrOfCells != grid2.GridData.m_NrOfCells)) return false;
-        }
+        if (grid1.GridData.m_NrOfCells != grid2.GridData.m_NrOfCells) return false;
         for (int i = 0; i < grid1.GridData.m_NrOfCells; i++)
         {
             if (grid1[i].State != grid2[i].State) return false;
