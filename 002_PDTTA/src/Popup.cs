@@ -143,22 +143,22 @@ public class Popup : MonoBehaviour
 	/// </summary>
 	private void FixAlignment()
 	{
-		const TextAlignmentOptions a = TextAlignmentOptions.Right;
-		const TextAlignmentOptions b = TextAlignmentOptions.Left;
-		const TextAlignmentOptions c = TextAlignmentOptions.Center;
+		const TextAlignmentOptions right = TextAlignmentOptions.Right;
+		const TextAlignmentOptions left = TextAlignmentOptions.Left;
+		const TextAlignmentOptions center = TextAlignmentOptions.Center;
 
 		var isRTL = LocalizationManager.IsRight2Left;
-		var alignment = isRTL ? a : b;
+		var alignment = isRTL ? right : left;
 		
-		if (Message.alignment != c)
+		if (Message.alignment != center)
 			Message.alignment = alignment;
 		Message.isRightToLeftText = isRTL;
  
-		if (YesBtnTxt.alignment != c)
+		if (YesBtnTxt.alignment != center)
 			YesBtnTxt.alignment = alignment;
 		YesBtnTxt.isRightToLeftText = isRTL;
 
-		if (NoBtnText.alignment != c)
+		if (NoBtnText.alignment != center)
 			NoBtnText.alignment = alignment;
 		NoBtnText.isRightToLeftText = isRTL;
 	}
