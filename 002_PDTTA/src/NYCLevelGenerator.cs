@@ -229,13 +229,13 @@ public class NYCLevelGenerator : MonoBehaviour
         }
         mesh.colors = colors;
         
-        GameObject mesgGO = new GameObject("GlueStroke");
-        var meshFilter = mesgGO.GetOrAddComponent<MeshFilter>();
+        GameObject glueStrokeGO = new GameObject("GlueStroke");
+        var meshFilter = glueStrokeGO.GetOrAddComponent<MeshFilter>();
         meshFilter.mesh = mesh;
 
-        var meshRend = mesgGO.GetOrAddComponent<MeshRenderer>();
+        var meshRend = glueStrokeGO.GetOrAddComponent<MeshRenderer>();
         meshRend.materials = new[] {_glueStrokeMaterial};
-        mesgGO.transform.position = gridPos;
+        glueStrokeGO.transform.position = gridPos;
     }
 
     private void FillGridDetails(int levelIndex)
@@ -649,14 +649,14 @@ public class NYCLevelGenerator : MonoBehaviour
             _columnsToKeep.Add(i);
         }
         
-        // Despite the name, these are the picked indices whose columns become lane candidates; the
-        // share is set by ColumnPercentage.
-        var forbiddenIndices = _columnsToKeep.GetRandomUniqueIndices(Mathf.FloorToInt(_columnsToKeep.Count * _gridDetails.ColumnPercentage));
+        // The picked indices whose columns become lane candidates; the share is set by
+        // ColumnPercentage.
+        var pickedColumnIndices = _columnsToKeep.GetRandomUniqueIndices(Mathf.FloorToInt(_columnsToKeep.Count * _gridDetails.ColumnPercentage));
         
         var columnsToKeep = new List<int>();
-        for (var i = 0; i < forbiddenIndices.Length; i++)
+        for (var i = 0; i < pickedColumnIndices.Length; i++)
         {
-            columnsToKeep.Add(_columnsToKeep[forbiddenIndices[i]]);
+            columnsToKeep.Add(_columnsToKeep[pickedColumnIndices[i]]);
         }
         
         // Borders culling
@@ -717,17 +717,17 @@ public class NYCLevelGenerator : MonoBehaviour
             _rowsToKeep.Add(i);
         }
 
-        var filteredForbiddenRow = _rowsToKeep.GetRandomUniqueIndices(Mathf.FloorToInt(_rowsToKeep.Count * _gridDetails.RowPercentage)).Select(x => _rowsToKeep[x]);
+        var pickedRows = _rowsToKeep.GetRandomUniqueIndices(Mathf.FloorToInt(_rowsToKeep.Count * _gridDetails.RowPercentage)).Select(x => _rowsToKeep[x]);
         var rowsToKeep = new List<int>();
         
-        var forbiddenIndices2 = new List<int>();
-        forbiddenIndices2.Add(grid.GetEntranceCoord(0).y);
-        forbiddenIndices2.Add(grid.GetExitCoord(0).y);
+        var entranceAndExitRows = new List<int>();
+        entranceAndExitRows.Add(grid.GetEntranceCoord(0).y);
+        entranceAndExitRows.Add(grid.GetExitCoord(0).y);
         
-        for (var i = 0; i < filteredForbiddenRow.Count(); i++)
+        for (var i = 0; i < pickedRows.Count(); i++)
         {
-            if (!forbiddenIndices2.Contains(filteredForbiddenRow.ElementAt(i)))
-                rowsToKeep.Add(filteredForbiddenRow.ElementAt(i));
+            if (!entranceAndExitRows.Contains(pickedRows.ElementAt(i)))
+                rowsToKeep.Add(pickedRows.ElementAt(i));
         }
         
         var numberOfRedRows = Mathf.CeilToInt(_gridDetails.FigurativeRedRowPercentage * _gridDetails.FigurativeRowPercentage * rowsToKeep.Count);
