@@ -1468,32 +1468,31 @@ public class BWPaintingModel : IAIGrid
         for (int i = 0; i < verFullLaneCount; i++)
         {
             int randIndex = Random.Range(0, m_ColumnIndicesFullLanes.Count);
-            int y = m_ColumnIndicesFullLanes[randIndex];
+            int x = m_ColumnIndicesFullLanes[randIndex];
             m_ColumnIndicesFullLanes.RemoveAt(randIndex);
 
-            // The variable holds a column index despite its name.
-            m_ColumnIndicesPartialLanes.Remove(y);
+            m_ColumnIndicesPartialLanes.Remove(x);
 
-            var lane = new MITEVEX.Lane(MITEVEX.LaneType.FullVertical, new RectInt(y, 0, 1, GetHeight()));
+            var lane = new MITEVEX.Lane(MITEVEX.LaneType.FullVertical, new RectInt(x, 0, 1, GetHeight()));
             m_VertLanes.Add(lane);
             GenerateLane(lane);
         }
     }
 
     /// <summary>
-    /// Mirror of the vertical case; the variable holds a row index.
+    /// Mirror of the vertical case, for a row.
     /// </summary>
     private void GenerateHorizontalFullLanes(int horFullLaneCount)
     {
         for (int i = 0; i < horFullLaneCount; i++)
         {
             int randIndex = Random.Range(0, m_RowIndicesFullLanes.Count);
-            int x = m_RowIndicesFullLanes[randIndex];
+            int y = m_RowIndicesFullLanes[randIndex];
             m_RowIndicesFullLanes.RemoveAt(randIndex);
 
-            m_RowIndicesPartialLanes.Remove(x);
+            m_RowIndicesPartialLanes.Remove(y);
 
-            var lane = new MITEVEX.Lane(MITEVEX.LaneType.FullHorizontal, new RectInt(0, x, GetWidth(), 1));
+            var lane = new MITEVEX.Lane(MITEVEX.LaneType.FullHorizontal, new RectInt(0, y, GetWidth(), 1));
             m_HorLanes.Add(lane);
             GenerateLane(lane);
         }

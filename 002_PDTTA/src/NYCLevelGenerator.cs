@@ -161,13 +161,12 @@ public class NYCLevelGenerator : MonoBehaviour
         else if (IsLastCentralParkLevel(levelIndex))
         {
             var width = grid.Cols;
-            // Despite its name this is three quarters of the width, and the <= test also fills
-            // that column, e.g. 11 columns give columns 0 to 8.
-            var halfWidth = (int) (width * 0.75f);
+            // The <= test also fills the three-quarter column, e.g. 11 columns give columns 0 to 8.
+            var threeQuarterWidth = (int) (width * 0.75f);
             var height = grid.Rows;
             for (var j = 0; j < width; j++)
             {
-                if (j <= halfWidth)
+                if (j <= threeQuarterWidth)
                 {
                     for (var i = 0; i < height; i++)
                     {

@@ -28,13 +28,13 @@ public class ScaleToScreen : MonoBehaviour
         if (cam == null)
             return;
         
-        // Camera.aspect is width divided by height, despite the name.
-        float screenInvAspectRatio = cam.aspect;
+        // Camera.aspect is width divided by height.
+        float screenAspectRatio = cam.aspect;
             
         _originalHeight = cam.orthographicSize * 2;
         // Divides by the aspect where Update multiplies; for a 16:9 view of height 10 this gives
         // 5.625, not 17.78.
-        _originalWidth = _originalHeight / screenInvAspectRatio;
+        _originalWidth = _originalHeight / screenAspectRatio;
     
         _originalX = transform.localScale.x;
         _originalY = transform.localScale.y;
@@ -52,7 +52,7 @@ public class ScaleToScreen : MonoBehaviour
         if (cam == null)
             return;
         
-        float screenInvAspectRatio = cam.aspect;
+        float screenAspectRatio = cam.aspect;
         
         // Fit on screen in both directions
         if (_preserveAspect && _fitScreen)
@@ -61,7 +61,7 @@ public class ScaleToScreen : MonoBehaviour
             var screenHeight = cam.orthographicSize * 2;
 
             // Screen width can be calculated by multiplying height by aspect ratio
-            float screenWidth = screenHeight * screenInvAspectRatio;
+            float screenWidth = screenHeight * screenAspectRatio;
 
             // The screen width and height defined by our camera is in world space i.e. unity units.
             // We need to calculate a scale relative to the transform's local scale.
@@ -89,7 +89,7 @@ public class ScaleToScreen : MonoBehaviour
 
         // If aspect ratio is to preserved, we use the aspect ratio of our original scale in order to adjust the width
         // Else if AR should not be preserved we use the current screen aspect ratio to adjust the width
-        float screenWidth2 = _preserveAspect ? screenHeight2 * _arOriginal : screenHeight2 * screenInvAspectRatio; 
+        float screenWidth2 = _preserveAspect ? screenHeight2 * _arOriginal : screenHeight2 * screenAspectRatio; 
 
         // To cover at least the x axis the width is set.
         // Height is set so it covers entire transforms original height. So it is the same as when 'preserve aspect' is unchecked
