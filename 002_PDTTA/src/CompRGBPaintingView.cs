@@ -600,20 +600,20 @@ public class CompRGBPaintingView : MonoBehaviour
     private Mesh CreateMeshFromNeighbours(int planeIndex)
     {
         var neighbourIndices = _controller.PaintingModel.Neighbours[planeIndex];
-        var meshFilters2 = new List<MeshFilter>(neighbourIndices.Count);
+        var neighbourMeshFilters = new List<MeshFilter>(neighbourIndices.Count);
         CombineInstance[] combine = new CombineInstance[neighbourIndices.Count];
         for (int index = 0; index < neighbourIndices.Count; index++)
         {
             var neighbourIndex = neighbourIndices[index];
             var go = Planes[neighbourIndex];
-            meshFilters2.Add(go.GetComponent<MeshFilter>());
+            neighbourMeshFilters.Add(go.GetComponent<MeshFilter>());
         }
 
         int i = 0;
-        while (i < meshFilters2.Count)
+        while (i < neighbourMeshFilters.Count)
         {
-            combine[i].mesh = meshFilters2[i].sharedMesh;
-            combine[i].transform = meshFilters2[i].transform.localToWorldMatrix;
+            combine[i].mesh = neighbourMeshFilters[i].sharedMesh;
+            combine[i].transform = neighbourMeshFilters[i].transform.localToWorldMatrix;
             i++;
         }
 

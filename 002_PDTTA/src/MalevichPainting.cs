@@ -414,8 +414,8 @@ public class MalevichPainting : MonoBehaviour
 
         for (int i = 0; i < Shapes.Count; i++)
         {
-            Vector2 temp = Shapes[i].GetComponent<MeshFilter>().mesh.bounds.extents;
-            Vector2 temp2 = Shapes[i].transform.position;
+            Vector2 extents = Shapes[i].GetComponent<MeshFilter>().mesh.bounds.extents;
+            Vector2 center = Shapes[i].transform.position;
 
             Quaternion rot = Shapes[i].transform.parent.rotation;
             var zRot = Shapes[i].transform.parent.rotation.eulerAngles.z;
@@ -427,15 +427,15 @@ public class MalevichPainting : MonoBehaviour
 
             float detectionDistance = 0.3f;
 
-            ExtDebug.DrawBoxCastBox(temp2, temp, rot, up, detectionDistance, Color.red);
+            ExtDebug.DrawBoxCastBox(center, extents, rot, up, detectionDistance, Color.red);
             // Box size is the extents doubled, i.e. the full bounds; triggers and the shape itself
             // are ignored.
-            var hits = Physics2D.BoxCastAll(temp2, temp * 2f, zRot, up, detectionDistance);
+            var hits = Physics2D.BoxCastAll(center, extents * 2f, zRot, up, detectionDistance);
             for (int h = 0; h < hits.Length; h++)
             {
                 if (hits[h].collider.gameObject != Shapes[i].gameObject && hits[h].collider.isTrigger == false)
                 {
-                    ExtDebug.DrawBoxCastOnHit(temp2, temp, rot, up, hits[h].distance, Color.blue);
+                    ExtDebug.DrawBoxCastOnHit(center, extents, rot, up, hits[h].distance, Color.blue);
 
                     int indexOfFoundObject = Shapes.IndexOf(hits[h].collider.gameObject);
                     if (indexOfFoundObject != -1)
@@ -448,13 +448,13 @@ public class MalevichPainting : MonoBehaviour
             }
 
             {
-                ExtDebug.DrawBoxCastBox(temp2, temp, rot, right, detectionDistance, Color.red);
-                hits = Physics2D.BoxCastAll(temp2, temp * 2f, zRot, right, detectionDistance);
+                ExtDebug.DrawBoxCastBox(center, extents, rot, right, detectionDistance, Color.red);
+                hits = Physics2D.BoxCastAll(center, extents * 2f, zRot, right, detectionDistance);
                 for (int h = 0; h < hits.Length; h++)
                 {
                     if (hits[h].collider.gameObject != Shapes[i].gameObject && hits[h].collider.isTrigger == false)
                     {
-                        ExtDebug.DrawBoxCastOnHit(temp2, temp, rot, right, hits[h].distance, Color.blue);
+                        ExtDebug.DrawBoxCastOnHit(center, extents, rot, right, hits[h].distance, Color.blue);
 
                         int indexOfFoundObject = Shapes.IndexOf(hits[h].collider.gameObject);
                         if (indexOfFoundObject != -1)
@@ -466,13 +466,13 @@ public class MalevichPainting : MonoBehaviour
             }
 
             {
-                ExtDebug.DrawBoxCastBox(temp2, temp, rot, down, detectionDistance, Color.red);
-                hits = Physics2D.BoxCastAll(temp2, temp * 2f, zRot, down, detectionDistance);
+                ExtDebug.DrawBoxCastBox(center, extents, rot, down, detectionDistance, Color.red);
+                hits = Physics2D.BoxCastAll(center, extents * 2f, zRot, down, detectionDistance);
                 for (int h = 0; h < hits.Length; h++)
                 {
                     if (hits[h].collider.gameObject != Shapes[i].gameObject && hits[h].collider.isTrigger == false)
                     {
-                        ExtDebug.DrawBoxCastOnHit(temp2, temp, rot, down, hits[h].distance, Color.blue);
+                        ExtDebug.DrawBoxCastOnHit(center, extents, rot, down, hits[h].distance, Color.blue);
 
                         int indexOfFoundObject = Shapes.IndexOf(hits[h].collider.gameObject);
                         if (indexOfFoundObject != -1)
@@ -484,13 +484,13 @@ public class MalevichPainting : MonoBehaviour
             }
 
             {
-                ExtDebug.DrawBoxCastBox(temp2, temp, rot, left, detectionDistance, Color.red);
-                hits = Physics2D.BoxCastAll(temp2, temp * 2f, zRot, left, detectionDistance);
+                ExtDebug.DrawBoxCastBox(center, extents, rot, left, detectionDistance, Color.red);
+                hits = Physics2D.BoxCastAll(center, extents * 2f, zRot, left, detectionDistance);
                 for (int h = 0; h < hits.Length; h++)
                 {
                     if (hits[h].collider.gameObject != Shapes[i].gameObject && hits[h].collider.isTrigger == false)
                     {
-                        ExtDebug.DrawBoxCastOnHit(temp2, temp, rot, left, hits[h].distance, Color.blue);
+                        ExtDebug.DrawBoxCastOnHit(center, extents, rot, left, hits[h].distance, Color.blue);
 
                         int indexOfFoundObject = Shapes.IndexOf(hits[h].collider.gameObject);
                         if (indexOfFoundObject != -1)
