@@ -104,6 +104,9 @@ namespace BrilaNex.Core.Tweening
                 case UIAnimationTypes.Move:
                     MoveAbsolute();
                     break;
+                case UIAnimationTypes.LocalMove:
+                    MoveLocal();
+                    break;
                 case UIAnimationTypes.Scale:
                     Scale();
                     break;
@@ -139,6 +142,16 @@ namespace BrilaNex.Core.Tweening
             // Move always snaps to from first, whatever startPositionOffset says.
             objectToAnimate.GetComponent<RectTransform>().anchoredPosition = from;
             _tweenObject                                                   = objectToAnimate.GetComponent<RectTransform>().DOAnchorPos(to, duration);
+        }
+
+        private void MoveLocal()
+        {
+            if (startPositionOffset)
+            {
+                objectToAnimate.transform.localPosition = from;
+            }
+
+            _tweenObject = objectToAnimate.transform.DOLocalMove(to, duration);
         }
 
         private void Fade()
