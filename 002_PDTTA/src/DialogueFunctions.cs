@@ -22,7 +22,6 @@ public class DialogueFunctions : MonoBehaviour
         _dialogueRunner = GetComponent<DialogueRunner>();
 
         RegisterFunctions();
-        RegisterCommands();
     }
 
     private void RegisterCommands()
@@ -46,6 +45,7 @@ public class DialogueFunctions : MonoBehaviour
     private void OnEnable()
     {
         _dialogueRunner = GetComponent<DialogueRunner>();
+        RegisterCommands();
     }
 
     private void OnDisable()

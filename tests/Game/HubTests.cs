@@ -125,6 +125,9 @@ namespace Tests.Game
         public void LeavingTheFrontDeskThroughLoadLevelSavesTheDialogueVariables()
         {
             Program.Boot("FrontDesk");
+            // the commands are there again after the desk is switched off and on
+            Live<DialogueFunctions>().enabled = false;
+            Live<DialogueFunctions>().enabled = true;
             Click("DialogueContinue", 4);
             Click("Option4", 3);
 
