@@ -67,15 +67,15 @@ namespace BrilaNex.Core.Perlin_Noise
         public MapDisplay mapDisplay;
 
         /// <summary>
-        /// GenerateMap already builds, fills and assigns a texture, so the blank texture created
-        /// after it replaces that one in the field while the material keeps the filled one.
+        /// GenerateMap destroys the blank texture created first and replaces it with the filled
+        /// one, which the material gets.
         /// </summary>
         private void Awake()
         {
-            //Generate Noise once on awake;
-            GenerateMap(offset);
             _cachedNoiseTexture = new Texture2D(mapWidth, mapHeight);
             _cachedNoiseTexture.wrapMode = TextureWrapMode.Repeat;
+            //Generate Noise once on awake;
+            GenerateMap(offset);
         }
 
         private void OnEnable()
