@@ -49,7 +49,7 @@ namespace Tests.BrilaNex
         [Theory]
         [InlineData(PoolInflationType.INCREMENT, 3)]
         [InlineData(PoolInflationType.DOUBLE, 4)]
-        public void PoolKeepsOneBackAndInflatesByItsType(PoolInflationType type, int instancesAfterTwoGets)
+        public void PoolHandsOutEveryInstanceThenInflatesByItsType(PoolInflationType type, int instancesAfterThreeGets)
         {
             GameObject prefab = null, parent = null;
             Engine.Build(() => (prefab, parent) = (new GameObject("Wall"), new GameObject("Walls")));
@@ -57,9 +57,11 @@ namespace Tests.BrilaNex
 
             Assert.Equal(1, parent.transform.childCount);
             pool.Get(true);
+            Assert.Equal(1, parent.transform.childCount);
+            pool.Get(true);
             pool.Get(true);
 
-            Assert.Equal(instancesAfterTwoGets, parent.transform.childCount);
+            Assert.Equal(instancesAfterThreeGets, parent.transform.childCount);
         }
 
         // A handed-out object is still inactive, and messages do not reach inactive objects.
@@ -170,13 +172,14 @@ namespace Tests.BrilaNex
             var material = new Material((Shader)null);
             var shown = new Material((Shader)null);
             MeshRenderer display = null;
+            SupplyNoiseTexture noise = null;
             Engine.Build(() =>
             {
                 display = new GameObject("Display").AddComponent<MeshRenderer>();
                 display.sharedMaterial = shown;
                 var mapDisplay = display.gameObject.AddComponent<MapDisplay>();
                 mapDisplay.textureRender = display;
-                var noise = new GameObject("Noise").AddComponent<SupplyNoiseTexture>();
+                noise = new GameObject("Noise").AddComponent<SupplyNoiseTexture>();
                 (noise.mapWidth, noise.mapHeight, noise.noiseScale, noise.octaves, noise.persistance, noise.lacunarity) = (8, 4, 5f, 2, 0.5f, 2f);
                 (noise._textureNameShader, noise.mapDisplay) = ("_NoiseTex", mapDisplay);
                 Set(noise, "_material", material);
@@ -189,6 +192,8 @@ namespace Tests.BrilaNex
             Assert.True(material.HasProperty("_NoiseTex"));
             Assert.Equal(3f, material.GetFloat(Shader.PropertyToID("_SpeedX")));
             Assert.Equal(3f, shown.GetFloat(Shader.PropertyToID("_SpeedX")));
+            // the texture that every material update hands on is the noise, not a blank one
+            Assert.NotEqual(new Texture2D(8, 4).EncodeToPNG(), Get<Texture2D>(noise, "_cachedNoiseTexture").EncodeToPNG());
         }
     }
 }

@@ -78,9 +78,7 @@ namespace MITEVEX
 
             // retrieve from the pool if you can
             GameObject po = null;
-            // Pops only while more than one object is available, so the last one stays on the
-            // stack until inflation adds more.
-            if (availableObjStack.Count > 1)
+            if (availableObjStack.Count > 0)
             {
                 po = availableObjStack.Pop();
             }
@@ -94,8 +92,8 @@ namespace MITEVEX
                         increaseAmount = 1;
                         break;
                     case PoolInflationType.DOUBLE:
-                        // Grows by the current total. For example, 1 available and 3 in use adds
-                        // 4, and one of those is popped.
+                        // Grows by the current total. For example, 3 in use adds 3, and one of
+                        // those is popped.
                         increaseAmount = availableObjStack.Count + Mathf.Max(objectsInUse, 0);
                         break;
                 }
