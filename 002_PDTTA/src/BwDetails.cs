@@ -89,8 +89,9 @@ public class BwDetails {
         isRaining = other.isRaining;
         CrossingSeedOffset = other.CrossingSeedOffset;
         // The command, custom data, crossing and palette references are shared with the source,
-        // not copied. PostLevelCommands is not assigned here and keeps its current value.
+        // not copied.
         PreLevelCommands = other.PreLevelCommands;
+        PostLevelCommands = other.PostLevelCommands;
         CrossingDataOverwrite = other.CrossingDataOverwrite;
         CustomData = other.CustomData;
         ColorPalette = other.ColorPalette;
