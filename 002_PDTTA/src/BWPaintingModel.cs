@@ -424,9 +424,16 @@ public class BWPaintingModel : IAIGrid
     }
 
     /// <summary>
+    /// A walk that ends enters each cell at most once for each direction, flip of the crossings
+    /// and side of a tunnel, so a longer one goes round in a loop.
+    /// </summary>
+    public int MaxWalkSteps => GetNrOfCells() * 4 * 2 * 2;
+
+    /// <summary>
     /// Walks from an entrance on whatever ActiveData points to and returns the last reachable cell,
-    /// or (0,0) if the walk never left the entrance. With a tail, each cell it passes becomes
-    /// NonWalkable; the end cell is always marked, so later walks cannot pass through it.
+    /// or (0,0) if the walk never left the entrance or goes round in a loop. With a tail, each cell
+    /// it passes becomes NonWalkable; the end cell is always marked, so later walks cannot pass
+    /// through it.
     /// </summary>
     public Vector2Int ExecuteEntrance(int entranceIndex)
     {
@@ -435,9 +442,17 @@ public class BWPaintingModel : IAIGrid
         var previousCell = cell;
         var currentCell = cell;
         int crossingsEncountered = 0;
+        int steps = 0;
 
         while (true)
         {
+            // Without a tail a walk can go round for ever once a victory tile has flipped the
+            // crossings; one longer than MaxWalkSteps never ends and reaches no cell.
+            if (++steps > MaxWalkSteps)
+            {
+                return Vector2Int.zero;
+            }
+
             var nextCell = Evaluate(currentCell, ref direction, ref crossingsEncountered, false, previousCell);
             // Stop reached. The end cell is blocked even without a tail, since it becomes the
             // target.
@@ -536,9 +551,16 @@ public class BWPaintingModel : IAIGrid
         var previousCell = cell;
         var currentCell = cell;
         int crossingsEncountered = 0;
+        int steps = 0;
 
         while (true)
         {
+            // A walk that goes round in a loop has no end, so its entrance is not ranked.
+            if (++steps > MaxWalkSteps)
+            {
+                return Vector2Int.zero;
+            }
+
             var nextCell = Evaluate(currentCell, ref direction, ref crossingsEncountered, false, previousCell);
             if (nextCell.x == 0 && nextCell.y == 0)
             {

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using BoogieWoogie;
 using BrilaNex.Core.Singleton;
 using GameStart;
@@ -217,6 +218,32 @@ namespace Tests.Game
             // the first painting's target is the end of entrance 0's walk
             if (level == 0) Assert.Equal(new List<int> { 0 }, first.TargetsEntrances);
             Assert.True(Model.CanPuzzleBeSolved());
+        }
+
+        /// <summary>Without a tail, seed 274 of this level lays walks that go round for ever once a
+        /// victory tile flips the crossings (entrance 8): they end with no target, and generation ends.</summary>
+        [Fact]
+        public void AWalkThatGoesRoundInALoopEndsWithoutATarget()
+        {
+            Program.Boot(Scene);
+            Engine.Frames(80);
+            OnMain(() => Manager.GoToLevel(1));
+            Engine.Frames(80);
+            var details = new BwDetails
+            {
+                nrOfCells = new Vector2Int(9, 9), horFullLaneCount = 2, horPartialLaneCount = 1, verFullLaneCount = 2,
+                verPartialLaneCount = 1, nrOfSquaresMinMax = new Vector2Int(1, 2), nrOfWhiteCrossings = 2, nrOfRedCrossings = 2,
+                nrOfBumps = 2, nrOfTunnels = 2, nrOfVictories = 2, nrOfTargets = 2, maxNrOfCrossingsPerTarget = 5,
+            };
+            var model = new BWPaintingModel();
+            model.SetDetails(details);
+            model.Create(null);
+            model.Regenerate(274, details);
+
+            Task<Vector2Int> loop = Task.Run(() => model.ExecuteEntrance(8));
+            Assert.True(loop.Wait(TimeSpan.FromSeconds(20)) && loop.Result == Vector2Int.zero, "the loop ends without a target");
+            model.Regenerate(274, details);
+            Assert.True(Task.Run(() => model.GenerateTargets(details)).Wait(TimeSpan.FromSeconds(20)), "generation ends");
         }
 
         /// <summary>One step of a car at cell (2,2) heading right, on an open 5x5 grid.</summary>

@@ -209,8 +209,9 @@ namespace BoogieWoogie
 
             var csize = _playTimeModel.GetCellSize();
             // Each pass moves one step along the lane. A result of (0,0) from Evaluate ends the
-            // trace, so cell (0,0) can never be added as a snake step.
-            while (true)
+            // trace, so cell (0,0) can never be added as a snake step. A car that goes round in a
+            // loop stops after MaxWalkSteps.
+            for (int steps = 0; steps < _playTimeModel.MaxWalkSteps; steps++)
             {
                 int rayLength = 0;
                 var newPosRuntime = _playTimeModel.Evaluate(newPos, ref entranceDirection, ref rayLength, false, lastPosRuntime);
